@@ -17,6 +17,17 @@ namespace ABCdictNew
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// voice for text-to-speech
+        /// </summary>
+        private SpeechLib.SpVoiceClass _voice;
+        /// <summary>
+        /// searched word and words found in spell list
+        /// </summary>
+        private static string sH_G = "";
+        private string sSlovo_G;
+        private List<string> sublist_G = new List<string>();
+
         #region Handling for vvv - Activated, al. - press F5
         private void thisActivated(Object sender, EventArgs e)
         {
@@ -406,6 +417,43 @@ namespace ABCdictNew
         #endregion
 
 
+        #region richDolni_MouseClick
+        private void richDolni_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (!bKontrolaPravopisu_G)
+            {
+                HideAutoCompleteForm(ref mAutoCompleteForm_G);
+                return;
+            }
+            // vyber kliknute slovo
+            string sText = richDolni.Text;
+            int nStart = richDolni.GetCharIndexFromPosition(e.Location), nEnd = nStart;
+            while (nStart > 0 && char.IsLetterOrDigit(sText[nStart - 1]))
+                nStart--;
+            while (nEnd < sText.Length && char.IsLetterOrDigit(sText[nEnd]))
+                nEnd++;
+            if (nEnd == nStart)
+                return;
+            richDolni.SelectionStart = nStart;
+            richDolni.SelectionLength = nEnd - nStart;
+
+            // misto slova v seznamu podle nejdelsiho shodneho zacatku
+            string sSlovo = richDolni.SelectedText;
+            while (!vyberSlovoZdolniho(sSlovo, false) && sSlovo.Length > 1)
+                sSlovo = sSlovo.Remove(sSlovo.Length - 1);
+            nIndex_G = sublist_G.Count > 0 ? listFileWords.IndexOf(sublist_G[0]) : 0;
+            ShowAutoComplete();
+        }
+        #endregion
+
+        #region richDolni_SelectionChanged
+        private void richDolni_SelectionChanged(object sender, EventArgs e)
+        {
+            if (mAutoCompleteShown_G && richDolni.SelectionLength == 0)
+                HideAutoCompleteForm(ref mAutoCompleteForm_G);
+        }
+        #endregion
+
         #region Form1_Deactivate
         private void Form1_Deactivate(object sender, EventArgs e)
         {
@@ -464,6 +512,114 @@ namespace ABCdictNew
                     MessageBox.Show(" " + err.ToString());
             }
 
+        }
+        #endregion
+
+        #region web links
+        /// <summary>
+        /// addresses of home site, settings of App.config
+        /// </summary>
+        string sHomeSite_G = System.Configuration.ConfigurationManager.AppSettings["HomeSite"];
+        string sDownloadSite_G = System.Configuration.ConfigurationManager.AppSettings["DownloadSite"];
+        string sVersionFile_G = System.Configuration.ConfigurationManager.AppSettings["VersionFile"];
+        string sDictsInfo_G = System.Configuration.ConfigurationManager.AppSettings["DictsInfo"];
+        string sParticipate_G = System.Configuration.ConfigurationManager.AppSettings["Participate"];
+        string sFeedback_G = System.Configuration.ConfigurationManager.AppSettings["Feedback"];
+
+        private void otevriOdkazFC(string sOdkaz)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(sOdkaz);
+            }
+            catch (Exception err)
+            {
+                String sEnd = err.ToString();
+                int nPos = sEnd.IndexOf('\n');
+                if (nPos != -1)
+                    MessageBox.Show(" " + sEnd.Substring(0, nPos));
+                else
+                    MessageBox.Show(" " + err.ToString());
+            }
+        }
+
+        private void fromDictsinfoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sDictsInfo_G);
+        }
+
+        private void homeSiteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sHomeSite_G);
+        }
+
+        private void checkHomewebToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sHomeSite_G);
+        }
+
+        private void openDownloadSiteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sDownloadSite_G);
+        }
+
+        private void pleaseParticipateOnThisFamousDatabaseProjectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sParticipate_G);
+        }
+
+        private void mailMeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriOdkazFC(sFeedback_G);
+        }
+
+        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("ABC TransDict .NET\nVersion " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version, "About");
+        }
+        #endregion
+
+        #region checkNewVersion
+        /// <summary>
+        /// porovna verzi z home site s verzi programu, z menu hlasi i nejnovejsi verzi a chybu
+        /// </summary>
+        private void checkNewVersion(bool bFromMenu = false)
+        {
+            try
+            {
+                string sVersion;
+                using (System.Net.WebClient wc = new System.Net.WebClient())
+                    sVersion = wc.DownloadString(sVersionFile_G).Trim();
+                Version verThis = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+                if (new Version(sVersion) > verThis)
+                {
+                    if (MessageBox.Show("New version " + sVersion + " is available\nOpen download site?", "Check new version",
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        otevriOdkazFC(sDownloadSite_G);
+                }
+                else if (bFromMenu)
+                    MessageBox.Show("Version " + verThis + " is the newest", "Check new version");
+            }
+            catch (Exception err)
+            {
+                if (bFromMenu)
+                    MessageBox.Show("Home site can not be reached\n" + err.Message, "Check new version");
+            }
+        }
+
+        private void checkNewVersionToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            checkNewVersion(true);
+        }
+        #endregion
+
+        #region designer handlers without action
+        private void toolTip1_Popup(object sender, PopupEventArgs e)
+        {
+        }
+
+        private void toolStripStatusLabel1_Click(object sender, EventArgs e)
+        {
         }
         #endregion
 
@@ -545,7 +701,7 @@ namespace ABCdictNew
 
                             bprint = true;
                             bool bEnd;
-                            bEnd = false;
+                            bEnd = true;
                             while (bprint)
                             {
                                 nNotext = 10;
@@ -704,7 +860,6 @@ namespace ABCdictNew
         #endregion
 
         #region properties
-       private bool _ignoreWordsWithDigits = false;
         
 
         [System.ComponentModel.Description("Ignore words with digits when spell checking")]
@@ -927,6 +1082,18 @@ namespace ABCdictNew
             {
 
             }
+        }
+        #endregion
+
+        #region operaVoiceToolStripMenuItem_Click - selected text of upper editor to voice F6
+        private void operaVoiceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            toolStripBtnTTS_Click(sender, e);
+        }
+
+        private void selectedTextInUpperEditorToOperaBrowserVoiceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            toolStripBtnTTS_Click(sender, e);
         }
         #endregion
 

@@ -9,6 +9,16 @@ namespace ABCdictNew
     public partial class Form1 : Form
     {
         /// <summary>
+        /// format of the word and of the interpunction before and after it
+        /// </summary>
+        private structF strFormatSlova;
+        private structF[] poleStructPred;
+        private structF[] poleStructZa;
+        private string stPredInterpun_G = "";
+        private string stZaInterpun_G = "";
+        private string stTextRich_G = "";
+
+        /// <summary>
         /// Updates textboxs after clicking on scrollbar 
         /// </summary>
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
@@ -136,11 +146,46 @@ namespace ABCdictNew
                 string s1 = AppDomain.CurrentDomain.BaseDirectory;
                 string pd = System.Environment.CurrentDirectory;
                 s1 += stPathDatabEngCzech_G;
-                System.Diagnostics.Process.Start(@"notepad.exe", s1);
+                System.Diagnostics.Process.Start(@"notepad.exe", "\"" + s1 + "\"");
             }
             catch
             { }
 
+        }
+
+        private void otevriDatabaziVNotepaduFC(string stPathDatab)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(@"notepad.exe", "\"" + AppDomain.CurrentDomain.BaseDirectory + stPathDatab + "\"");
+            }
+            catch
+            { }
+        }
+
+        private void openGermSlovakToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriDatabaziVNotepaduFC(stPathDatabEngSlovak_G);
+        }
+
+        private void openGermanCzechToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriDatabaziVNotepaduFC(stPathDatabGerCzech_G);
+        }
+
+        private void openGermanSlovakToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriDatabaziVNotepaduFC(stPathDatabGerSlovak_G);
+        }
+
+        private void openToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            otevriDatabaziVNotepaduFC(stPathDatabItalianCzech_G);
+        }
+
+        private void openLatinCzechToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otevriDatabaziVNotepaduFC(stPathDatabLatinCzech_G);
         }
 
 
@@ -257,6 +302,20 @@ namespace ABCdictNew
             }
         }
 
+        private void toolStripButtonFontChoose_Click(object sender, EventArgs e)
+        {
+            RichTextBox rich = richSfocusemFC();
+            if (rich == null)
+            {
+                MessageBox.Show("Click into upper or lower editor first");
+                return;
+            }
+            FontDialog dlgFont = new FontDialog();
+            dlgFont.Font = rich.SelectionFont;
+            if (dlgFont.ShowDialog(this) == DialogResult.OK)
+                rich.SelectionFont = dlgFont.Font;
+        }
+
 
         private void Form1_Close(object sender, EventArgs e)
         {
@@ -275,6 +334,22 @@ namespace ABCdictNew
                                               MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
                 Close();
+        }
+
+        // menu Exit, tray Exit and closing of the window
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (bRichUp_TextChanged_G && MessageBox.Show("Save original file before exit?", "Exit message",
+                                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                saveOriginalToolStripMenuItem_Click(sender, e);
+
+            if (bRichDown_TextChanged_G && MessageBox.Show("Save translation file before exit?", "Exit message",
+                                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                saveTranslationToolStripMenuItem_Click(sender, e);
+
+            bExit_G = true;
+            if (!bOnClosing_G)
+                Application.Exit();
         }
 
         private void btnFultxtCizi_Click(object sender, EventArgs e)
@@ -697,6 +772,117 @@ namespace ABCdictNew
             }
         }
 
+        // n == 1 upper editor, else lower editor
+        private void nacistStrem(string fileNameF, int n)
+        {
+            RichTextBox rich = (n == 1) ? richUp : richDolni;
+            if (getExtension(fileNameF).Equals(".rtf"))
+                rich.Rtf = File.ReadAllText(fileNameF);
+            else
+                rich.Text = File.ReadAllText(fileNameF);
+        }
+
+        private bool otevritSouborFC(int n, ref string fileNameF)
+        {
+            OpenFileDialog dlgOpen = new OpenFileDialog();
+            dlgOpen.Filter = "Text files (*.txt;*.rtf)|*.txt;*.rtf|All files (*.*)|*.*";
+            if (dlgOpen.ShowDialog(this) != DialogResult.OK)
+                return false;
+            fileNameF = dlgOpen.FileName;
+            nacistStrem(fileNameF, n);
+            return true;
+        }
+
+        private bool ulozitSouborJakoFC(int n, ref string fileNameF)
+        {
+            SaveFileDialog dlgSave = new SaveFileDialog();
+            dlgSave.Filter = "Text file (*.txt)|*.txt|Rich text file (*.rtf)|*.rtf";
+            dlgSave.FileName = fileNameF;
+            if (dlgSave.ShowDialog(this) != DialogResult.OK)
+                return false;
+            fileNameF = dlgSave.FileName;
+            sExtension_G = getExtension(fileNameF);
+            ulozitStrem(fileNameF, n, sExtension_G);
+            return true;
+        }
+
+        private void newFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (bRichUp_TextChanged_G && MessageBox.Show("Save original file?", "New file",
+                                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                saveOriginalToolStripMenuItem_Click(sender, e);
+            richUp.Clear();
+            fileOriginalName_G = "Original-noname";
+            bRichUp_TextChanged_G = false;
+        }
+
+        private void newTranslationFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (bRichDown_TextChanged_G && MessageBox.Show("Save translation file?", "New file",
+                                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                saveTranslationToolStripMenuItem_Click(sender, e);
+            richDolni.Clear();
+            fileTranslationName_G = "Translation-noname";
+            bRichDown_TextChanged_G = false;
+        }
+
+        private void openOrginalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (otevritSouborFC(1, ref fileOriginalName_G))
+                bRichUp_TextChanged_G = false;
+        }
+
+        private void openTranslationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (otevritSouborFC(2, ref fileTranslationName_G))
+                bRichDown_TextChanged_G = false;
+        }
+
+        private void saveOriginalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (fileOriginalName_G.Equals("Original-noname"))
+                saveOriginalAsToolStripMenuItem_Click(sender, e);
+            else
+            {
+                ulozitStrem(fileOriginalName_G, 1, getExtension(fileOriginalName_G));
+                bRichUp_TextChanged_G = false;
+            }
+        }
+
+        private void saveTranslationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (fileTranslationName_G.Equals("Translation-noname"))
+                saveTranslationAsToolStripMenuItem_Click(sender, e);
+            else
+            {
+                ulozitStrem(fileTranslationName_G, 2, getExtension(fileTranslationName_G));
+                bRichDown_TextChanged_G = false;
+            }
+        }
+
+        private void saveOriginalAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ulozitSouborJakoFC(1, ref fileOriginalName_G))
+                bRichUp_TextChanged_G = false;
+        }
+
+        private void saveTranslationAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ulozitSouborJakoFC(2, ref fileTranslationName_G))
+                bRichDown_TextChanged_G = false;
+        }
+
+        // opens file into editor, which had focus on hover of button
+        private void toolStripBtnNewFileToolbar_Click(object sender, EventArgs e)
+        {
+            if (bUpRichFocused_G)
+                openOrginalToolStripMenuItem_Click(sender, e);
+            else if (bDolniRichFocused_G)
+                openTranslationToolStripMenuItem_Click(sender, e);
+            else
+                MessageBox.Show("Click into upper or lower editor first");
+        }
+
 
         private void ProgressOnStartFC(string s, int nStart)
         {
@@ -798,6 +984,11 @@ namespace ABCdictNew
             }
             else
                 return false;
+        }
+
+        private void richHorni_TextChanged(object sender, EventArgs e)
+        {
+            bRichUp_TextChanged_G = true;
         }
 
         private void richDolni_TextChanged(object sender, EventArgs e)
@@ -905,6 +1096,67 @@ namespace ABCdictNew
             richDolni.ContextMenu = mnu;
         }
 
+        // editor, which has focus
+        private RichTextBox richSfocusemFC()
+        {
+            if (richDolni.Focused)
+                return richDolni;
+            if (richUp.Focused)
+                return richUp;
+            return null;
+        }
+
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            richSfocusemFC()?.Copy();
+        }
+
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            richSfocusemFC()?.Cut();
+        }
+
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            richSfocusemFC()?.Paste();
+        }
+
+        private void undoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            richSfocusemFC()?.Undo();
+        }
+
+        private void toolRedo_Click(object sender, EventArgs e)
+        {
+            richSfocusemFC()?.Redo();
+        }
+
+        // context menu of editors
+        private RichTextBox richKontextMenuFC(object sender)
+        {
+            return (RichTextBox)((MenuItem)sender).GetContextMenu().SourceControl;
+        }
+
+        private void mnuCopy_Click(object sender, EventArgs e)
+        {
+            richKontextMenuFC(sender).Copy();
+        }
+
+        private void mnuCut_Click(object sender, EventArgs e)
+        {
+            richKontextMenuFC(sender).Cut();
+        }
+
+        private void mnuPaste_Click(object sender, EventArgs e)
+        {
+            richKontextMenuFC(sender).Paste();
+        }
+
+        private void mnuSelectAll_Click(object sender, EventArgs e)
+        {
+            richKontextMenuFC(sender).SelectAll();
+        }
+
         private void btnAddWordFromEdit_Click(object sender, EventArgs e)
         {
             string ss1 = "";
@@ -926,6 +1178,12 @@ namespace ABCdictNew
             float procenta = System.Convert.ToSingle(e.ClickedItem.Text.Trim('%'));             
             richUp.ZoomFactor = (procenta / 100);
             richDolni.ZoomFactor = (procenta / 100);          
+        }
+
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            lstZoom_DropDownItemClicked(sender, new ToolStripItemClickedEventArgs((ToolStripItem)sender));
+            toolStripDropDownButtonZoom.Text = "Zoom " + ((ToolStripItem)sender).Text;
         }
 
         // upper case of first letter, the rest is lower
@@ -1083,6 +1341,35 @@ namespace ABCdictNew
                 this.richEntryENG.Text = stAct;
             else
                 this.txbEntryCZ.Text = stAct;
+        }
+
+        // selected word of upper editor is shown in dictionary
+        private void richUp_SelectionChanged(object sender, EventArgs e)
+        {
+            if (_bNejdiDoRichUpSelectionChanged || richUp.SelectionLength == 0)
+                return;
+            string stVybrane = richUp.SelectedText.Trim().Trim(".,;:!?\"'()".ToCharArray());
+            if (bForeignTranslationToYour_G)
+                richEntryENG.Text = stVybrane;
+            else
+                txbEntryCZ.Text = stVybrane;
+        }
+
+        private void richUp_LinkClicked(object sender, LinkClickedEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(e.LinkText);
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(" " + err.Message);
+            }
+        }
+
+        private void richDolni_LinkClicked(object sender, LinkClickedEventArgs e)
+        {
+            richUp_LinkClicked(sender, e);
         }
 
     }

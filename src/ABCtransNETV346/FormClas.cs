@@ -29,24 +29,10 @@ namespace ABCdictNew
         // knihovna Ikon a vlajek
         private ImageList imageListFlagsPNG;
 
-        /// <summary>  bool, bMouseUp nastaven pri startu na hodnotu <code>false</code> </summary>
-        private bool bMouseUp = false;
-        private bool bCiziFullTextClick_G = false;
-
-        /// <summary>  Jmeno slovniku, <code>STRING</code> </summary>
-        private string sDatabaseName_G;
-        public string stPathDatabEngCzech_G = @"\Databases\Databases\databaseEnglishCzech.txt";
-        private string stPathDatabEngSlovak_G = @"\Databases\Databases\databaseEnglishSlovak.txt";
-        private string stPathDatabGerSlovak_G = @"\Databases\Databases\databaseGermanSlovak.txt";
-        private string stPathDatabItalianCzech_G = @"\Databases\Databases\databaseItalianCzech.txt";
-        private string stPathDatabLatinCzech_G = @"\Databases\Databases\databaseLatinCzech.txt";
-        private string stPathDatabCroatianSlovak_G = @"\Databases\Databases\databaseCroatianSlovak.txt";
-
-        private bool bKontrolaPravopisu_G = false;
         private static int nIndexMain = 0;
 
         // instance tridy pro praci s daty
-        private static ABCdictNew.clPomocna _clp;
+        private ABCdictNew.clPomocna _clp;
 
         /// <summary> List <code>strings</code> prekladu, </summary>
         public static List<string> listTranslation_G;
@@ -54,7 +40,7 @@ namespace ABCdictNew
         /// <summary> Pocitadlo cyklu </summary>
         private static int nCountCycles_G = 0;
 
-        private static List<string> listFileWords;
+        private static List<string> listFileWords = new List<string>();
 
         /// <summary>
         /// nastav

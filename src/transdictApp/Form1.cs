@@ -8,6 +8,20 @@ namespace ABCdictNew
 {
     public partial class Form1 : Form 
     {
+        /// <summary>
+        /// start and end of the word read from the lower editor
+        /// </summary>
+        int nStartG = 0, nStartLastG = 0, nEndG = 0, nEnd2G = 0;
+        /// <summary>
+        /// flag for abort of spell check
+        /// </summary>
+        static bool bAbort_G = false;
+        static bool mAutoCompleteShown_G = false;
+        /// <summary>
+        /// index of the word in spell list for FormWordCheck
+        /// </summary>
+        static int nIndex_G = 0;
+
         public void Start()
         {
             try
@@ -206,6 +220,97 @@ namespace ABCdictNew
             }
         }
 
+        // "Spell with Abort": the check of KontrolaPravopisuFC with progress window
+        private void bnSync_Click(object sender, EventArgs e)
+        {
+            abortFC(false);
+            m_fmProgress_G = new fmProgress(this);
+            m_fmProgress_G.Show(this);
+            string sSlovo;
+            while ((sSlovo = ziskejSlovoZDolnihoRiche()) != null)
+            {
+                m_fmProgress_G.setProgressFC(100 * richDolni.SelectionStart / richDolni.TextLength);
+                Application.DoEvents();
+                if (getAbortFC())
+                    break;
+                if (!jeSlovoSpravneFC(odeberNeznakyZeSlovaFC(sSlovo, ref stPredInterpun_G, ref stZaInterpun_G, ref richDolni)))
+                    break;
+            }
+            m_fmProgress_G.Close();
+            if (sSlovo == null)
+                MessageBox.Show("Spell check finished");
+        }
+
+        // word is in spell list or it is not checked
+        private bool jeSlovoSpravneFC(string sSlovo)
+        {
+            if (sSlovo == null || sSlovo.Length <= 1 || !CheckString(sSlovo))
+                return true;
+            foreach (string sF in listFileWords)
+                if (string.Compare(sF, sSlovo, true, System.Globalization.CultureInfo.InvariantCulture) == 0)
+                    return true;
+            return false;
+        }
+
+        private void bnAsync_Click(object sender, EventArgs e)
+        {
+            getCheckBoxStateFC();
+            abortFC(false);
+            m_fmProgress_G = new fmProgress(this);
+            m_fmProgress_G.Show(this);
+            m_AsyncWorker_G.RunWorkerAsync(new object[] { richDolni.Text, richDolni.SelectionStart + richDolni.SelectionLength });
+        }
+
+        // runs out of UI thread on copy of text of lower editor
+        private void bwAsync_DoWork(object sender, DoWorkEventArgs e)
+        {
+            BackgroundWorker bw = (BackgroundWorker)sender;
+            string sText = (string)((object[])e.Argument)[0];
+            int nStart = (int)((object[])e.Argument)[1];
+            while (nStart < sText.Length)
+            {
+                if (bw.CancellationPending || getAbortFC())
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                int nEnd = sText.IndexOfAny(new char[] { ' ', '\n' }, nStart);
+                if (nEnd == -1)
+                    nEnd = sText.Length;
+                string sSlovo = System.Text.RegularExpressions.Regex.Replace(sText.Substring(nStart, nEnd - nStart), @"^[^\p{L}\d]+|[^\p{L}\d]+$", "");
+                if (!jeSlovoSpravneFC(sSlovo))
+                {
+                    e.Result = new int[] { nStart, nEnd - nStart };
+                    return;
+                }
+                bw.ReportProgress(100 * nEnd / sText.Length);
+                nStart = nEnd + 1;
+            }
+        }
+
+        private void bwAsync_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            toolStripProgressBar1.Value = e.ProgressPercentage;
+            m_fmProgress_G.setProgressFC(e.ProgressPercentage);
+        }
+
+        private void bwAsync_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            m_fmProgress_G.Close();
+            toolStripProgressBar1.Value = 0;
+            if (e.Cancelled)
+                return;
+            if (e.Result == null)
+            {
+                MessageBox.Show("Spell check finished");
+                return;
+            }
+            int[] nSlovo = (int[])e.Result;
+            richDolni.SelectionStart = nSlovo[0];
+            richDolni.SelectionLength = nSlovo[1];
+            richDolni.HideSelection = false;
+        }
+
         internal static List<string> getListForFormWordFC()
         {
             return listFileWords;
@@ -401,6 +506,16 @@ namespace ABCdictNew
             if(!bExit_G) exitToolStripMenuItem_Click(this, e);
         }
 
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            appIcon.Visible = false;
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            appIcon.Dispose();
+        }
 
         public void Form1_Resize(object sender, EventArgs e) 
         {

@@ -8,6 +8,16 @@ namespace ABCdictNew
 {
     public partial class Form1 : Form
     {
+        private List<string> listSlovDoLbx;
+        private System.Collections.ArrayList textboxyVstupArr = new System.Collections.ArrayList();
+        private System.Collections.ArrayList textboxyVystupArr = new System.Collections.ArrayList();
+        private System.Collections.ArrayList listboxyArr = new System.Collections.ArrayList();
+        private System.Collections.ArrayList listsArr = new System.Collections.ArrayList();
+        private TextBox textBoxSet;
+        private ListBox listbxGet;
+        private structF[] poleStructPredProCelyRadek;
+        private MatchCollection _words2;
+
         private void naplnListSlovy(string s)
         {
         }
@@ -376,6 +386,16 @@ namespace ABCdictNew
 
         private void btnRowsTranslate_Click(object sender, EventArgs e)
         {
+        }
+
+        private void toolStripBtnTranslateRow_Click(object sender, EventArgs e)
+        {
+            _bTranlateRowsG = !_bTranlateRowsG;
+            toolStripBtnTranslateRow.Checked = _bTranlateRowsG;
+            if (panelTexboxuViceSlov != null)
+                panelTexboxuViceSlov.Visible = _bTranlateRowsG;
+            if (!_bTranlateRowsG)
+                uklidFC();
         }
 
         public System.Windows.Forms.ListBox createListsFC(string s, int nX, int nWidht, int nZmenaBarvy)

@@ -12,8 +12,6 @@ namespace ABCdictNew
 {
     public partial class Form1 : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         #region data_D
         /// <summary>
         /// constant which is added to last database, when translating from your database to foreign database
@@ -211,6 +209,18 @@ namespace ABCdictNew
         int nLastAutoSave = 0;
 
         string sNameSpellDict_G = "";
+        /// <summary>
+        /// true at the start of the program, when the new version is checked
+        /// </summary>
+        bool bFirstStart_G = true;
+        /// <summary>
+        /// true until the form is activated first time
+        /// </summary>
+        bool _bFirstActivate = true;
+        /// <summary>
+        /// true if the dictionary is loaded into lists
+        /// </summary>
+        bool bFill_List = false;
 
         #endregion
 
@@ -231,6 +241,10 @@ namespace ABCdictNew
 
         #endregion
 
+        /// <summary>
+        /// databases, which the keys and flags are shown for
+        /// </summary>
+        enum eDatabLast { engCzech, engSlovak, gerCzech, gerSlovak, italCzech, italSlovak, latinCzech, croatianCzech, croatianSlovak };
         /// <summary>
         /// flag for changed database. If dictionary is opening, the last selected database is selected
         /// </summary>
@@ -470,7 +484,7 @@ namespace ABCdictNew
 
 
 
-            } nStart = nPos - 6;
+            } nStart = bKontrolaPravopisu_G ? nPos - 6 : nPos;
             nIndexMain = nStart;
             nMax = nPos;
             if (bKontrolaPravopisu_G)
@@ -669,6 +683,122 @@ namespace ABCdictNew
                groupBoxFrenchKeys.Visible = true;
            }
 
+        }
+        /// <summary>
+        /// vlozi pismeno tlacitka do editu, ktery mel focus
+        /// </summary>
+        private void button4_Click(object sender, EventArgs e)
+        {
+            string stZnak = ((Button)sender).Text;
+            if (bShiftUpiRich_G)
+                stZnak = stZnak.ToUpper();
+            fcVlozCiziZnakDoRichEditu(stZnak);
+        }
+        private void btnNemecU_MouseHover(object sender, EventArgs e)
+        {
+            fcKteryRichMaFocus(sender, e);
+        }
+        private void btnNemecA_MouseHover(object sender, EventArgs e)
+        {
+            fcKteryRichMaFocus(sender, e);
+        }
+        private void btnNemecO_MouseHover(object sender, EventArgs e)
+        {
+            fcKteryRichMaFocus(sender, e);
+        }
+        private void btnNemecS_MouseHover(object sender, EventArgs e)
+        {
+            fcKteryRichMaFocus(sender, e);
+        }
+        private void buttonCizichZnaku_MouseHover(object sender, EventArgs e)
+        {
+            fcKteryRichMaFocus(sender, e);
+        }
+        /// <summary>
+        /// okno se symboly, vybrany symbol vlozi thisActivated
+        /// </summary>
+        private void toolStripBtSymbolsDialog_Click(object sender, EventArgs e)
+        {
+            FormSymbols frmSymbols = new FormSymbols();
+            frmSymbols.Show(this);
+        }
+        /// <summary>
+        /// pocet radku seznamu, ktery je zobrazen v textboxech
+        /// </summary>
+        private int pocetRadkuFC()
+        {
+            if (bKontrolaPravopisu_G)
+                return listFileWords.Count;
+            return _clp.getsetListSortYourWords.Count;
+        }
+        private void btnUpOne_Click(object sender, EventArgs e)
+        {
+            if (nIndexMain > 0)
+                fillTextBoxs(nIndexMain - 1);
+        }
+        private void btnDowOne_Click(object sender, EventArgs e)
+        {
+            if (nIndexMain < pocetRadkuFC() - 6)
+                fillTextBoxs(nIndexMain + 1);
+        }
+        private void btnPageUp_Click(object sender, EventArgs e)
+        {
+            fillTextBoxs(nIndexMain > 6 ? nIndexMain - 6 : 0);
+        }
+        private void btnPageDown_Click(object sender, EventArgs e)
+        {
+            int nLast = pocetRadkuFC() - 6;
+            fillTextBoxs(nIndexMain + 6 < nLast ? nIndexMain + 6 : nLast);
+        }
+        private void btnTotalUp_Click(object sender, EventArgs e)
+        {
+            fillTextBoxs(0);
+        }
+        private void btnTotalDown_Click(object sender, EventArgs e)
+        {
+            fillTextBoxs(pocetRadkuFC() - 6);
+        }
+        /// <summary>
+        /// kliknute slovo ze slovniku nahradi slova vlozena do prekladu
+        /// </summary>
+        private void leftRichesOnDictionary_Click(object sender, EventArgs e)
+        {
+            fcDolniEditVloz(((RichTextBox)sender).Text);
+        }
+        private void rightRichesOnDictionary_Click(object sender, EventArgs e)
+        {
+            fcDolniEditVloz(((RichTextBox)sender).Text);
+        }
+        #endregion
+
+        #region nacteni slovniku
+        /// <summary>
+        /// nacteny novy slovnik z menu Dictionary se zobrazi
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (_clp.gs_bNewDictionary)
+            {
+                _clp.gs_bNewDictionary = false;
+                bFill_List = true;
+                nastavVlajkyaKlavesy(_clp.gs_sLastDicty);
+                fillTextBoxs(0);
+            }
+        }
+        /// <summary>
+        /// slovnik z libovolneho souboru
+        /// </summary>
+        private void chooseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlgOpen = new OpenFileDialog();
+            dlgOpen.Filter = "Dictionary (*.txt)|*.txt|All files (*.*)|*.*";
+            if (dlgOpen.ShowDialog(this) != DialogResult.OK)
+                return;
+            clPomocna.NacteniLekceDoListuFC(dlgOpen.FileName);
+            _clp.getsetListSortStrangeWords.Sort(CompareKVPByKey);
+            _clp.getsetListSortYourWords.Sort(CompareKVPByValue);
+            _clp.gs_sLastDicty = Path.GetFileName(dlgOpen.FileName);
+            _clp.gs_bNewDictionary = true;
         }
         #endregion
     }

@@ -1,0 +1,6 @@
+namespace ABCdictNew
+{
+    public class IEHwd
+    {
+    }
+}

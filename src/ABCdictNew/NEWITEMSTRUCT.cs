@@ -1,0 +1,8 @@
+namespace ABCdictNew
+{
+    public struct NEWITEMSTRUCT
+    {
+        public string FirstName;
+        public string LastName;
+    }
+}
