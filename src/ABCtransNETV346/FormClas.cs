@@ -32,7 +32,7 @@ namespace ABCdictNew
         private static int nIndexMain = 0;
 
         // instance tridy pro praci s daty
-        private ABCdictNew.clPomocna _clp;
+        private ABCdictNew.clPomocna _clp = new ABCdictNew.clPomocna();
 
         /// <summary> List <code>strings</code> prekladu, </summary>
         public static List<string> listTranslation_G;

@@ -445,7 +445,7 @@ namespace ABCdictNew
 
             foreach (FileInfo file in Files)
             {
-                String nameS = file.ToString();
+                String nameS = file.Name;
                 string[] slefFile = nameS.Split('-');
                 if (slefFile != null)
                 {
@@ -471,10 +471,10 @@ namespace ABCdictNew
                 {
                     foreach (FileInfo file in Files)
                     {
-                        if (file.ToString().Contains(item.Name))
+                        if (file.Name.Contains(item.Name))
                         {
                             ToolStripMenuItem subItem = new ToolStripMenuItem();
-                            subItem = menuSubItemCreateFC(item.Name, file.ToString(), imageListFlagsPNG);
+                            subItem = menuSubItemCreateFC(item.Name, file.Name, imageListFlagsPNG);
                             if (subItem != null)
                                 item.DropDownItems.Add(subItem);
                         }
