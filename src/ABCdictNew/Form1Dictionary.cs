@@ -951,7 +951,7 @@ namespace ABCdictNew
                     splitContDictionary.Panel2.BackColor = Color.Coral;
                     toolStripBtnPrepnoutSmerPrekladu.Checked = true;
                     btnChangeTranslationOur.Visible = true;
-                    _clp.gs_bNaplnTxboxyCesky = false;
+                    _clp.gs_bNaplnTxboxyCesky = true;
                 }
                 else
                 {
@@ -961,7 +961,7 @@ namespace ABCdictNew
                     splitContDictionary.Panel2.BackColor = Color.YellowGreen;
                     splitContDictionary.Panel1.BackColor = Color.Coral;
                     toolStripBtnPrepnoutSmerPrekladu.Checked = false;
-                    _clp.gs_bNaplnTxboxyCesky = true;
+                    _clp.gs_bNaplnTxboxyCesky = false;
                 }
             }
             richUp.Focus();

@@ -1289,6 +1289,7 @@ namespace ABCdictNew
             string stAct = "";
             if (sss.Length > 0)
             {
+                indexPosition = Math.Min(indexPosition, sss.Length - 1); // Mono gives the text's length past its end
                 nIndexS = sss.LastIndexOf(' ', indexPosition);
                 nIndexS2 = sss.IndexOf(' ', indexPosition);
 
@@ -1331,7 +1332,7 @@ namespace ABCdictNew
                 }
                 if (nStartPos != -1 && nEndPos != -1&& nStartPos!=nEndPos)
                 {
-                    if(nStartPos == 0)
+                    if(nIndexS == -1 && nIndexN == -1)
                         stAct = sss.Substring(nStartPos, nEndPos - nStartPos);
                     else
                         stAct = sss.Substring(nStartPos + 1, nEndPos - (nStartPos+1));

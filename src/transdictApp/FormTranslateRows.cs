@@ -546,14 +546,14 @@ namespace ABCdictNew
             {
                 if (!bForeignTranslationToYour_G)
                 {
-                    if (listFc[index].Key[0].Equals(cFirstLetter))
+                    if (listFc[index].Value[0].Equals(cFirstLetter))
                     {
                         break;
                     }
                 }
                 else
                 {
-                    if (listFc[index].Value[0].Equals(cFirstLetter))
+                    if (listFc[index].Key[0].Equals(cFirstLetter))
                     {
                         break;
                     }

@@ -492,22 +492,22 @@ namespace ABCdictNew
             else
                 vScrollBar1.Maximum = _clp.getsetListSortYourWords.Count;
 
-            if (nMax - 1 < vScrollBar1.Maximum)
+            if (nStart < vScrollBar1.Maximum)
             {
-                if (nMax - 1 >= 0)
-                    vScrollBar1.Value = nMax - 1;
+                if (nStart >= 0)
+                    vScrollBar1.Value = nStart;
             }
             if (bKontrolaPravopisu_G)
             {
                 int count = Form1.listFileWords.Count;
-                int nFrom = nMax > 0 ? nMax : 1;
-                int nTo = nFrom > 5 ? nFrom + 5 : 6;
+                int nFrom = nStart + 1;
+                int nTo = nFrom + 5;
                 toolStripStatusLabel1.Text = nFrom.ToString() + " - " + nTo.ToString() + " of " + count.ToString() + " items";
             }
             else
             {
-                int nFrom = nMax > 0 ? nMax : 1;
-                int nTo = nFrom > 5 ? nFrom + 5 : 6;
+                int nFrom = nStart + 1;
+                int nTo = nFrom + 5;
                 int count = _clp.getsetListSortYourWords.Count;
                 toolStripStatusLabel1.Text = nFrom.ToString() + " - " + nTo.ToString() + " of " + count.ToString() + " items";
             }
