@@ -141,16 +141,7 @@ namespace ABCdictNew
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string s1 = AppDomain.CurrentDomain.BaseDirectory;
-                string pd = System.Environment.CurrentDirectory;
-                s1 += stPathDatabEngCzech_G;
-                System.Diagnostics.Process.Start(@"notepad.exe", "\"" + s1 + "\"");
-            }
-            catch
-            { }
-
+            otevriDatabaziVNotepaduFC(stPathDatabEngCzech_G);
         }
 
         private void otevriDatabaziVNotepaduFC(string stPathDatab)

@@ -486,7 +486,6 @@ namespace ABCdictNew
 
             } nStart = bKontrolaPravopisu_G ? nPos - 6 : nPos;
             nIndexMain = nStart;
-            nMax = nPos;
             if (bKontrolaPravopisu_G)
                 vScrollBar1.Maximum = Form1.listFileWords.Count;
             else
