@@ -205,13 +205,13 @@ namespace ABCdictNew
 
             if (sNameSpellDict_G.Equals("Get spell-check dictionaries from PSPad home site"))
             {
-                System.Diagnostics.Process.Start("http://www.pspad.com/en/download.php");
+                otevriOdkazFC("http://www.pspad.com/en/download.php");
                 bSpellCheck_G = false;
             }
             else
                 if (sNameSpellDict_G.Equals("Open Spell folder"))
                 {//note- spel check dictionaties are in the folder \\Spell at the location where ABC vvv translator is
-                    System.Diagnostics.Process.Start(System.AppDomain.CurrentDomain.BaseDirectory + "Spell\\");
+                    otevriOdkazFC(System.AppDomain.CurrentDomain.BaseDirectory + "Spell\\");
 
                     bSpellCheck_G = false;
                 }
@@ -500,7 +500,7 @@ namespace ABCdictNew
         {
             try
             {
-                System.Diagnostics.Process.Start("http://www.pspad.com/en/download.php");
+                otevriOdkazFC("http://www.pspad.com/en/download.php");
             }
             catch (Exception err)
             {
@@ -530,7 +530,10 @@ namespace ABCdictNew
         {
             try
             {
-                System.Diagnostics.Process.Start(sOdkaz);
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + sOdkaz.Replace('\\', '/') + "\"");
+                else
+                    System.Diagnostics.Process.Start(sOdkaz);
             }
             catch (Exception err)
             {
@@ -1206,7 +1209,7 @@ namespace ABCdictNew
 
             try
             {
-                System.Diagnostics.Process.Start("http://www.slunecnice.cz/sw/ceske-slovniky/varianty/#nbar");
+                otevriOdkazFC("http://www.slunecnice.cz/sw/ceske-slovniky/varianty/#nbar");
             }
             catch (Exception err)
             {

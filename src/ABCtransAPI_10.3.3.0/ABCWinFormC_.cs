@@ -1351,7 +1351,7 @@ namespace ABCdictNew
         {
             try
             {
-                System.Diagnostics.Process.Start(e.LinkText);
+                otevriOdkazFC(e.LinkText);
             }
             catch (Exception err)
             {
