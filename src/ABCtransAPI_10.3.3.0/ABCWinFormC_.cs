@@ -1125,22 +1125,23 @@ namespace ABCdictNew
         // context menu of editors
         private RichTextBox richKontextMenuFC(object sender)
         {
-            return (RichTextBox)((MenuItem)sender).GetContextMenu().SourceControl;
+            MenuItem item = sender as MenuItem;
+            return (item == null) ? richSfocusemFC() : (RichTextBox)item.GetContextMenu().SourceControl;
         }
 
         private void mnuCopy_Click(object sender, EventArgs e)
         {
-            richKontextMenuFC(sender).Copy();
+            richKontextMenuFC(sender)?.Copy();
         }
 
         private void mnuCut_Click(object sender, EventArgs e)
         {
-            richKontextMenuFC(sender).Cut();
+            richKontextMenuFC(sender)?.Cut();
         }
 
         private void mnuPaste_Click(object sender, EventArgs e)
         {
-            richKontextMenuFC(sender).Paste();
+            richKontextMenuFC(sender)?.Paste();
         }
 
         private void mnuSelectAll_Click(object sender, EventArgs e)
