@@ -141,7 +141,7 @@ namespace ABCdictNew
 
         private void MujKeyUpHandler(object sender, KeyEventArgs e)
         {
-            if(e.KeyValue == 16)
+            if(e.KeyCode == Keys.ShiftKey)
                 {
                     bShiftUpiRich_G = false;
                 }
@@ -163,7 +163,7 @@ namespace ABCdictNew
         private void MujKeyDownHandler(object sender, KeyEventArgs e)
         {
             if (e.KeyValue == (int)Keys.F4) btnNextWord_Click(sender, e);
-            if (e.KeyValue == (int)Keys.ShiftKey) 
+            if (e.KeyCode == Keys.ShiftKey) 
             {
                 bShiftUpiRich_G = true;
             }
