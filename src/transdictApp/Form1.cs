@@ -70,8 +70,11 @@ namespace ABCdictNew
 
         private void  restoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            bool bMinimAppToTray = _clp.gs_bMinimAppToTray;
+            _clp.gs_bMinimAppToTray = false;
             this.Show();
             this.WindowState = FormWindowState.Normal;
+            _clp.gs_bMinimAppToTray = bMinimAppToTray;
         }
 
        
