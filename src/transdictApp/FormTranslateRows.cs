@@ -394,6 +394,7 @@ namespace ABCdictNew
             toolStripBtnTranslateRow.Checked = _bTranlateRowsG;
             if (panelTexboxuViceSlov != null)
                 panelTexboxuViceSlov.Visible = _bTranlateRowsG;
+            visibleAllPanels(!_bTranlateRowsG);
             if (!_bTranlateRowsG)
                 uklidFC();
         }
@@ -463,6 +464,9 @@ namespace ABCdictNew
             {
                 FormSlovnik slovnik = new FormSlovnik(sFind);
                 slovnik.ShowDialog();
+                // Mono neither gives the focus back nor raises Activated when the dialog closes
+                ((TextBox)textboxyVstupArr[nXC]).Focus();
+                thisActivated(this, EventArgs.Empty);
             }
         }
 
@@ -546,14 +550,14 @@ namespace ABCdictNew
             {
                 if (!bForeignTranslationToYour_G)
                 {
-                    if (listFc[index].Value[0].Equals(cFirstLetter))
+                    if (char.ToLower(listFc[index].Value[0]).Equals(char.ToLower(cFirstLetter)))
                     {
                         break;
                     }
                 }
                 else
                 {
-                    if (listFc[index].Key[0].Equals(cFirstLetter))
+                    if (char.ToLower(listFc[index].Key[0]).Equals(char.ToLower(cFirstLetter)))
                     {
                         break;
                     }

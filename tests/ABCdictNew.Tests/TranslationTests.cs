@@ -70,7 +70,7 @@ namespace ABCdictNew.Tests
         {
             using (App app = Start())
             {
-                Up(app).Text = "cat is bad. the dog is good.";
+                Up(app).Text = "Cat is bad. the dog is good.";
                 app.Click("toolStripBtnTranslateRow_Click");
                 Assert.True(app.Get<ToolStripButton>("toolStripBtnTranslateRow").Checked);
                 Press(app, Keys.F5);
