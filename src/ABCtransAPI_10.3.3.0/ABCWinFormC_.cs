@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using System.Linq;
 
 namespace ABCdictNew
 {
@@ -749,10 +750,11 @@ namespace ABCdictNew
                 }
                 else if (sExtensi.Equals(".rtf"))
                 {
-                    if (n == 1)
-                        sw.Write(richUp.Rtf);
-                    else
-                        sw.Write(richDolni.Rtf);
+                    string sRtf = (n == 1) ? richUp.Rtf : richDolni.Rtf;
+                    // Mono writes a character above U+00FF as \' + its whole hex code, which reads back wrong; \uN? reads right
+                    foreach (char c in ((n == 1) ? richUp.Text : richDolni.Text).Where(z => z > '\u00FF').Distinct().OrderByDescending(z => z))
+                        sRtf = sRtf.Replace("\\'" + ((int)c).ToString("X"), "\\u" + (int)c + "?");
+                    sw.Write(sRtf);
                 }
                 sw.Close();
             }
