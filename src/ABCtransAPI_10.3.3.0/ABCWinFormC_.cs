@@ -750,9 +750,10 @@ namespace ABCdictNew
                 }
                 else if (sExtensi.Equals(".rtf"))
                 {
-                    string sRtf = (n == 1) ? richUp.Rtf : richDolni.Rtf;
+                    RichTextBox rich = (n == 1) ? richUp : richDolni;
+                    string sRtf = rich.Rtf;
                     // Mono writes a character above U+00FF as \' + its whole hex code, which reads back wrong; \uN? reads right
-                    foreach (char c in ((n == 1) ? richUp.Text : richDolni.Text).Where(z => z > '\u00FF').Distinct().OrderByDescending(z => z))
+                    foreach (char c in rich.Text.Where(z => z > '\u00FF').Distinct().OrderByDescending(z => z))
                         sRtf = sRtf.Replace("\\'" + ((int)c).ToString("X"), "\\u" + (int)c + "?");
                     sw.Write(sRtf);
                 }

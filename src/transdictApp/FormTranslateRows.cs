@@ -540,7 +540,7 @@ namespace ABCdictNew
             char cFirstLetter = 'a';
             if (stSearched.Length > 0)
             {
-                cFirstLetter = stSearched[0];
+                cFirstLetter = char.ToLower(stSearched[0]);
             }
 
             int indexStartu = 1;
@@ -550,14 +550,14 @@ namespace ABCdictNew
             {
                 if (!bForeignTranslationToYour_G)
                 {
-                    if (char.ToLower(listFc[index].Value[0]).Equals(char.ToLower(cFirstLetter)))
+                    if (char.ToLower(listFc[index].Value[0]).Equals(cFirstLetter))
                     {
                         break;
                     }
                 }
                 else
                 {
-                    if (char.ToLower(listFc[index].Key[0]).Equals(char.ToLower(cFirstLetter)))
+                    if (char.ToLower(listFc[index].Key[0]).Equals(cFirstLetter))
                     {
                         break;
                     }
