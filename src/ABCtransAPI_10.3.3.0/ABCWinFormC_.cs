@@ -207,6 +207,9 @@ namespace ABCdictNew
             {
                 MessageBox.Show("Unauthorized Access Exception");
             }
+            catch (DirectoryNotFoundException)
+            {
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -378,7 +381,7 @@ namespace ABCdictNew
             richUp.SelectionStart = k;
             listTranslation_G = divideString(stTextRich_G, ' ');
             Font f = new Font(Font.FontFamily, 20, FontStyle.Bold);
-            richDolni.SelectionFont = new Font(richDolni.SelectionFont, FontStyle.Bold);
+            richDolni.SelectionFont = new Font(richDolni.SelectionFont ?? richDolni.Font, FontStyle.Bold);
             richDolni.SelectedText = "\nTranslation:\n";
             string aaaa = FindFc();
             richDolni.Focus();
@@ -741,7 +744,7 @@ namespace ABCdictNew
             {
                 filename = new FileStream(fileNameF, FileMode.Create);
                 TextWriter sw = new StreamWriter(filename);
-                if (sExtensi.Equals(".txt"))
+                if (!sExtensi.Equals(".rtf"))
                 {
                     if (n == 1)
                         sw.Write(richUp.Text);

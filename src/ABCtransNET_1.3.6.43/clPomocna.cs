@@ -283,7 +283,8 @@ namespace ABCdictNew
             String s = @"DATABAZE\" + ((ToolStripMenuItem)sender).Text.Trim();
             if (!((ToolStripMenuItem)sender).Text.Trim().Equals(_sLastDicty))
             {
-                NacteniLekceDoListuFC(s);
+                if (!NacteniLekceDoListuFC(s))
+                    return;
                 
                 _listSortStrangeWords.Sort(CompareKVPByKey);
                 _listSortYourWords.Sort(CompareKVPByValue);
@@ -357,9 +358,9 @@ namespace ABCdictNew
                 KeyValuePair<String, String> kvUkolFC;
                 string[] slova;
                 string[] pSlovaLevo, pSlovaPrava;
+                sr = new FileStream(sPath, FileMode.Open);
                 _listSortStrangeWords.Clear();
                 _listSortYourWords.Clear();
-                sr = new FileStream(sPath, FileMode.Open);
                 TextReader txr = new StreamReader(sr, System.Text.Encoding.UTF8);
                 while ((sLine = txr.ReadLine()) != null)
                 {
@@ -390,9 +391,9 @@ namespace ABCdictNew
                 sr.Close();  
                 return true;
             }
-            catch (Exception)
+            catch (Exception err)
             {
-                
+                MessageBox.Show("NacteniLekceDoListuFC \n" + err.Message);
             }
             finally { }
             return false;

@@ -257,6 +257,8 @@ namespace ABCdictNew
 
         private void bnAsync_Click(object sender, EventArgs e)
         {
+            if (m_AsyncWorker_G.IsBusy)
+                return;
             getCheckBoxStateFC();
             abortFC(false);
             m_fmProgress_G = new fmProgress(this);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -68,16 +69,32 @@ namespace ABCdictNew.Tests
         [Fact]
         public void LoadShowsFirstPairsSortedAndCountsThem()
         {
-            using (App a = Loaded())
+            string gone = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DATABAZE", "latin-czech.txt");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DATABAZE", "english-czech.txt"), gone, true);
+            try
             {
-                Assert.Equal("english-czech.txt", a.Get<Label>("lbDictionary").Text);
-                Assert.Equal(90, Foreign(a).Count);
-                Assert.Equal(90, Own(a).Count);
-                AssertSorted(Foreign(a), kv => kv.Key);
-                AssertSorted(Own(a), kv => kv.Value);
-                AssertShows(a, Foreign(a), 0);
-                Assert.Equal(new[] { "a", "a", "am", "an", "an", "and" }, new[] { 1, 3, 5, 7, 9, 11 }.Select(n => Row(a, n).Text));
-                Assert.Equal("1 - 6 of 90 items", a.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+                using (App a = Loaded())
+                {
+                    Assert.Equal("english-czech.txt", a.Get<Label>("lbDictionary").Text);
+                    Assert.Equal(90, Foreign(a).Count);
+                    Assert.Equal(90, Own(a).Count);
+                    AssertSorted(Foreign(a), kv => kv.Key);
+                    AssertSorted(Own(a), kv => kv.Value);
+                    AssertShows(a, Foreign(a), 0);
+                    Assert.Equal(new[] { "a", "a", "am", "an", "an", "and" }, new[] { 1, 3, 5, 7, 9, 11 }.Select(n => Row(a, n).Text));
+                    Assert.Equal("1 - 6 of 90 items", a.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+
+                    // a dictionary deleted since the start is reported, and the loaded one stays
+                    File.Delete(gone);
+                    Assert.Contains("latin-czech.txt", Assert.Single(App.Answering(DialogResult.OK, () => a.LoadDictionary("latin-czech.txt"))));
+                    Assert.Equal("english-czech.txt", a.Get<Label>("lbDictionary").Text);
+                    Assert.Equal(90, Foreign(a).Count);
+                    Assert.Equal(90, Own(a).Count);
+                }
+            }
+            finally
+            {
+                File.Delete(gone);
             }
         }
 

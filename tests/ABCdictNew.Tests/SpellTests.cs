@@ -56,6 +56,39 @@ namespace ABCdictNew.Tests
         }
 
         [Fact]
+        public void ShortListFillsTheRowsItHasAndWordNearTheEndShowsTheLastSix()
+        {
+            // the drop-down lists BaseDirectory's Spell folder, the handler reads from BaseDirectory + "Spell" (see Start)
+            string[] dirs = { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Spell"), AppDomain.CurrentDomain.BaseDirectory + "Spell" };
+            var lists = new[] { ("Eight.dic", "ad\nbe\ncat\ndog\negg\nfig\ngo\nhat"), ("Three.dic", "ad\ncat\ndog") };
+            foreach (string dir in dirs)
+                foreach (var (name, words) in lists)
+                    File.WriteAllText(Path.Combine(Directory.CreateDirectory(dir).FullName, name), words);
+            try
+            {
+                using (App app = new App())
+                {
+                    ToolStripDropDownButton button = app.Get<ToolStripDropDownButton>("toolStripDropDownButtonCheckSpell");
+                    Action<string> pick = name => Assert.Empty(App.Answering(DialogResult.OK, () => app.Call("toolStripDropDownButtonCheckSpell_DropDownItemClicked",
+                        button, new ToolStripItemClickedEventArgs(button.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == name)))));
+                    Func<string[]> rows = () => new[] { 2, 4, 6, 8, 10, 12 }.Select(n => app.Get<RichTextBox>("richTextBox" + n).Text).ToArray();
+
+                    pick("Eight.dic");
+                    app.Get<RichTextBox>("txbEntryCZ").Text = "fig";
+                    Assert.Equal(new[] { "cat", "dog", "egg", "fig", "go", "hat" }, rows());
+                    pick("Three.dic");
+                    Assert.Equal(new[] { "ad", "cat", "dog", "", "", "" }, rows());
+                }
+            }
+            finally
+            {
+                foreach (string dir in dirs)
+                    foreach (var (name, words) in lists)
+                        File.Delete(Path.Combine(dir, name));
+            }
+        }
+
+        [Fact]
         public void IgnoreOptionsDecideWhichWordsAreChecked()
         {
             const string text = "NASA 2024 b2b http://abc.com ftp://abc.com www.abc.com";
@@ -158,7 +191,8 @@ namespace ABCdictNew.Tests
             }
         }
 
-        /// <summary> starts the background check and pumps until its completion has run on this thread </summary>
+        /// <summary> starts the background check, clicks again while it runs (that starts nothing), and pumps until
+        /// its completion has run on this thread: no progress window is left </summary>
         static List<string> Background(App app)
         {
             BackgroundWorker worker = app.Get<BackgroundWorker>("m_AsyncWorker_G");
@@ -170,10 +204,12 @@ namespace ABCdictNew.Tests
                 return App.Answering(DialogResult.OK, () =>
                 {
                     app.Click("bnAsync_Click");
+                    app.Click("bnAsync_Click");
                     DateTime end = DateTime.Now.AddSeconds(10);
                     while (!done && DateTime.Now < end)
                         App.Pump(10);
                     Assert.True(done, "background check did not complete");
+                    Assert.DoesNotContain(Application.OpenForms.OfType<fmProgress>(), f => f.Visible);
                 });
             }
             finally

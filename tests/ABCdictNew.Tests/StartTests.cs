@@ -26,6 +26,19 @@ namespace ABCdictNew.Tests
                 foreach (string file in Directory.GetFiles("Spell").Select(Path.GetFileName))
                     Assert.Contains(file, spell);
             }
+
+            // without a Spell folder it starts too, offering only the fixed items
+            Directory.Move("Spell", "Spell.away");
+            try
+            {
+                using (App app = new App())
+                    Assert.Equal(new[] { "Get spell-check dictionaries from PSPad home site", "Open Spell folder", "Refresh" },
+                        app.Get<ToolStripDropDownButton>("toolStripDropDownButtonCheckSpell").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            }
+            finally
+            {
+                Directory.Move("Spell.away", "Spell");
+            }
         }
     }
 }

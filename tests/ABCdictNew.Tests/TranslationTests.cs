@@ -100,13 +100,14 @@ namespace ABCdictNew.Tests
         }
 
         [Fact]
-        public void TranslationSavedAsTxtAndRtfOpensWithSameText()
+        public void TranslationSavedAsTxtRtfOrOtherTypeOpensWithSameText()
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "TranslationTests")).FullName;
             using (App app = Start(false))
             {
                 RichTextBox down = Down(app);
-                foreach (string file in new[] { "t.txt", "t.rtf" })
+                // a file of another type, opened through "All files", is saved as text
+                foreach (string file in new[] { "t.txt", "t.rtf", "t.md" })
                 {
                     down.Text = "Pes je dobrý.\nAhoj";
                     app.Set("fileTranslationName_G", Path.Combine(dir, file));

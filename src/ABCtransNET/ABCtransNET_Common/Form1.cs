@@ -4,6 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -470,16 +471,16 @@ namespace ABCdictNew
                 }
                 else if (bKontrolaPravopisu_G)
                 {
-                    if (nPos > Form1.listFileWords.Count - nMax && nPos >= nMax)
+                    if (nPos > Form1.listFileWords.Count - nMax)
                     {
-                        nPos = Form1.listFileWords.Count - nMax;
+                        nPos = Math.Max(Form1.listFileWords.Count - nMax, 0);
                     }
-                    richTextBox2.Text = Form1.listFileWords[nPos++];
-                    richTextBox4.Text = Form1.listFileWords[nPos++];
-                    richTextBox6.Text = Form1.listFileWords[nPos++];
-                    richTextBox8.Text = Form1.listFileWords[nPos++];
-                    richTextBox10.Text = Form1.listFileWords[nPos++];
-                    richTextBox12.Text = Form1.listFileWords[nPos++];
+                    richTextBox2.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
+                    richTextBox4.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
+                    richTextBox6.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
+                    richTextBox8.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
+                    richTextBox10.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
+                    richTextBox12.Text = Form1.listFileWords.ElementAtOrDefault(nPos++);
                 }
 
 
@@ -793,7 +794,8 @@ namespace ABCdictNew
             dlgOpen.Filter = "Dictionary (*.txt)|*.txt|All files (*.*)|*.*";
             if (dlgOpen.ShowDialog(this) != DialogResult.OK)
                 return;
-            clPomocna.NacteniLekceDoListuFC(dlgOpen.FileName);
+            if (!clPomocna.NacteniLekceDoListuFC(dlgOpen.FileName))
+                return;
             _clp.getsetListSortStrangeWords.Sort(CompareKVPByKey);
             _clp.getsetListSortYourWords.Sort(CompareKVPByValue);
             _clp.gs_sLastDicty = Path.GetFileName(dlgOpen.FileName);
