@@ -300,7 +300,7 @@ namespace ABCdictNew
             {
                 if (bPresne)
                 {
-                    sSlovoF = listFileWords.Find(new Predicate<string>(StartWith));
+                    sSlovoF = listFileWords.Find(new Predicate<string>(AllWord));
                 }
                 else
                     sublist_G = listFileWords.FindAll(new Predicate<string>(StartWith));

@@ -159,7 +159,7 @@ namespace ABCdictNew
 
        public bool gs_bJeSlovnikTab
        {
-           get { return _bJeSlovnikTab=true; }
+           get { return _bJeSlovnikTab; }
            set { _bJeSlovnikTab = value; }
        }
 
@@ -278,7 +278,8 @@ namespace ABCdictNew
 
         public static void czechToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            clp = new clPomocna();
+            if (clp == null)
+                clp = new clPomocna();
             
             String s = @"DATABAZE\" + ((ToolStripMenuItem)sender).Text.Trim();
             if (!((ToolStripMenuItem)sender).Text.Trim().Equals(_sLastDicty))
@@ -319,7 +320,7 @@ namespace ABCdictNew
             }
             List<String> listS = new List<string>();
             List<String> listSortOut = new List<string>();
-            listS = CteniPomociStreamReaderuOdKrizku(currentDir);
+            listS = CteniPomociStreamReaderuOdKrizku(root);
             listS.Sort();
             string current = ""; // pomocný sting
             string tempS; // pomocný sting
@@ -852,6 +853,7 @@ namespace ABCdictNew
         {
             thrd = new Thread(new ThreadStart(run));
             thrd.Name = name;
+            thrd.SetApartmentState(ApartmentState.STA);
             thrd.Start();
         }
 
@@ -860,7 +862,7 @@ namespace ABCdictNew
         {
             FormTranslation frm =
                 new FormTranslation();
-            frm.Show();
+            Application.Run(frm);
         }
 
     }
