@@ -249,6 +249,8 @@ namespace ABCdictNew
                                 toolStripDropDownButtonCheckSpell.BackColor = Color.DarkOrange;
                                 bSpellCheck_G = true;
                             }
+                            else
+                                bSpellCheck_G = false;
 
                             if (!panelSpellCheck.Visible)
                             {
@@ -404,7 +406,7 @@ namespace ABCdictNew
             if (bounds.Bottom > screen.Bounds.Bottom)
             {
                 //odvratit na süranku, aby se to nezobrazovalo pod screen 
-                bounds.Y = p.Y + num - ((int)((this.Font.Size * 2f) + 34f));
+                bounds.Y = this.PointToScreen(p).Y + num - ((int)((this.Font.Size * 2f) + 34f));
 
             }
             if (!moveHorizontly)
@@ -1129,7 +1131,7 @@ namespace ABCdictNew
                         if (podrezUp != -1 && podrezDown != -1)
                         {
 
-                            nWord = nSourceText.Substring(podrezUp, podrezDown - podrezUp);
+                            nWord = nSourceText.Substring(podrezUp + 1, podrezDown - podrezUp - 1);
                             nRold = podrezUp + 1;
 
                         }

@@ -35,7 +35,7 @@ namespace ABCdictNew
                 {
                     counter_G = listFileWords.Count;
                     fillTextBoxs(listFileWords.Count - 6);
-                    vScrollBar1.Value = (int)listFileWords.Count - 6;
+                    vScrollBar1.Value = Math.Max((int)listFileWords.Count - 6, 0);
                 }
                 else if (e.Type == ScrollEventType.First)
                     fillTextBoxs(0);
@@ -91,7 +91,7 @@ namespace ABCdictNew
                 {
                     counter_G = _clp.getsetListSortYourWords.Count;
                     fillTextBoxs(_clp.getsetListSortYourWords.Count - 6);
-                    vScrollBar1.Value = _clp.getsetListSortYourWords.Count - 6;
+                    vScrollBar1.Value = Math.Max(_clp.getsetListSortYourWords.Count - 6, 0);
                 }
                 else if (e.Type == ScrollEventType.First)
                     fillTextBoxs(0);
@@ -276,7 +276,7 @@ namespace ABCdictNew
                             richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, 12, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                         float ff = richDolni.SelectionFont.Size;
                         bool b1 = false;
-                        richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, 12, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+                        richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, ff, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                     }
                     else
                     {

@@ -120,7 +120,7 @@ namespace ABCdictNew
 
             lbDictionary.Text = _clp.gs_sLastDicty;
 
-            string[] sLangArray = _clp.gs_sLastDicty.Split('-');
+            string[] sLangArray = System.IO.Path.GetFileNameWithoutExtension(_clp.gs_sLastDicty).Split('-');
             if (sLangArray.Length >= 2)
             {
                 #region flag

@@ -563,10 +563,10 @@ namespace ABCdictNew
                     toolItem.Image = imageListFlagsPNG.Images[33];
                 else if (s.StartsWith("italian"))
                     toolItem.Image = imageListFlagsPNG.Images[34];
-                else if (s.StartsWith("japanese"))
-                    toolItem.Image = imageListFlagsPNG.Images[35];
                 else if (s.StartsWith("japanese_romaji"))
                     toolItem.Image = imageListFlagsPNG.Images[36];
+                else if (s.StartsWith("japanese"))
+                    toolItem.Image = imageListFlagsPNG.Images[35];
                 else if (s.StartsWith("korean"))
                     toolItem.Image = imageListFlagsPNG.Images[37];
                 else if (s.StartsWith("latin"))
@@ -723,10 +723,10 @@ namespace ABCdictNew
                             toolSubMenuItem.Image = imageListFlagsPNG.Images[33];
                         else if (ss.StartsWith("italian"))
                             toolSubMenuItem.Image = imageListFlagsPNG.Images[34];
-                        else if (ss.StartsWith("japanese"))
-                            toolSubMenuItem.Image = imageListFlagsPNG.Images[35];
                         else if (ss.StartsWith("japanese_romaji"))
                             toolSubMenuItem.Image = imageListFlagsPNG.Images[36];
+                        else if (ss.StartsWith("japanese"))
+                            toolSubMenuItem.Image = imageListFlagsPNG.Images[35];
                         else if (ss.StartsWith("korean"))
                             toolSubMenuItem.Image = imageListFlagsPNG.Images[37];
                         else if (ss.StartsWith("latin"))

@@ -140,6 +140,7 @@ namespace ABCdictNew
         {
             znakKlavesy_G = e.KeyChar.ToString();
             this.Invalidate();
+            base.OnKeyPress(e);
         }
 
         private void MujKeyUpHandler(object sender, KeyEventArgs e)

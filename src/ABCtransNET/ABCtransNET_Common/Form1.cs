@@ -347,10 +347,12 @@ namespace ABCdictNew
         private void btnOK_Click(object sender, EventArgs e)
         {
             NEWITEMSTRUCT strNewItem = new NEWITEMSTRUCT();
-            FormVlozItems frmVlozItem = new FormVlozItems(strNewItem);
-            if (frmVlozItem.ShowDialog(this) == DialogResult.Cancel)
-                return;
-            frmVlozItem.GetDlgPridejItemData(out strNewItem);
+            using (FormVlozItems frmVlozItem = new FormVlozItems(strNewItem))
+            {
+                if (frmVlozItem.ShowDialog(this) == DialogResult.Cancel)
+                    return;
+                frmVlozItem.GetDlgPridejItemData(out strNewItem);
+            }
             #region tvorba polozky
             KeyValuePair<string, string> hmNoveSlovo = new KeyValuePair<string, string>(strNewItem.FirstName, strNewItem.LastName);
             #endregion
@@ -383,6 +385,8 @@ namespace ABCdictNew
             if (nCount < 0)
                 nCount = 0;
             _clp.getsetListSortYourWords.Insert(nCount - 1, hmNoveSlovo);
+            if (_clp.gs_bNaplnTxboxyCesky)
+                fillTextBoxs(nCount - 1);
             #endregion
 
         }
@@ -501,13 +505,13 @@ namespace ABCdictNew
             {
                 int count = Form1.listFileWords.Count;
                 int nFrom = nStart + 1;
-                int nTo = nFrom + 5;
+                int nTo = Math.Min(nFrom + 5, count);
                 toolStripStatusLabel1.Text = nFrom.ToString() + " - " + nTo.ToString() + " of " + count.ToString() + " items";
             }
             else
             {
                 int nFrom = nStart + 1;
-                int nTo = nFrom + 5;
+                int nTo = Math.Min(nFrom + 5, _clp.getsetListSortYourWords.Count);
                 int count = _clp.getsetListSortYourWords.Count;
                 toolStripStatusLabel1.Text = nFrom.ToString() + " - " + nTo.ToString() + " of " + count.ToString() + " items";
             }
@@ -790,16 +794,18 @@ namespace ABCdictNew
         /// </summary>
         private void chooseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dlgOpen = new OpenFileDialog();
-            dlgOpen.Filter = "Dictionary (*.txt)|*.txt|All files (*.*)|*.*";
-            if (dlgOpen.ShowDialog(this) != DialogResult.OK)
-                return;
-            if (!clPomocna.NacteniLekceDoListuFC(dlgOpen.FileName))
-                return;
-            _clp.getsetListSortStrangeWords.Sort(CompareKVPByKey);
-            _clp.getsetListSortYourWords.Sort(CompareKVPByValue);
-            _clp.gs_sLastDicty = Path.GetFileName(dlgOpen.FileName);
-            _clp.gs_bNewDictionary = true;
+            using (OpenFileDialog dlgOpen = new OpenFileDialog())
+            {
+                dlgOpen.Filter = "Dictionary (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dlgOpen.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (!clPomocna.NacteniLekceDoListuFC(dlgOpen.FileName))
+                    return;
+                _clp.getsetListSortStrangeWords.Sort(CompareKVPByKey);
+                _clp.getsetListSortYourWords.Sort(CompareKVPByValue);
+                _clp.gs_sLastDicty = Path.GetFileName(dlgOpen.FileName);
+                _clp.gs_bNewDictionary = true;
+            }
         }
         #endregion
     }
