@@ -227,6 +227,8 @@ namespace ABCdictNew
         // "Spell with Abort": the check of KontrolaPravopisuFC with progress window
         private void bnSync_Click(object sender, EventArgs e)
         {
+            if (m_fmProgress_G != null && m_fmProgress_G.Visible)
+                return;
             abortFC(false);
             m_fmProgress_G = new fmProgress(this);
             m_fmProgress_G.Show(this);

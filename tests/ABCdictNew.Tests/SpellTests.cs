@@ -162,8 +162,14 @@ namespace ABCdictNew.Tests
             using (App app = Start(text, out RichTextBox rich))
             using (Timer t = new Timer { Interval = 1 })
             {
+                int ticks = 0;
                 t.Tick += (s, e) =>
                 {
+                    if (++ticks == 1)
+                    {
+                        app.Click("btSpellWithAbort_Click");    // clicked again while the check runs: starts nothing
+                        return;
+                    }
                     t.Stop();
                     app.Get<fmProgress>("m_fmProgress_G").Controls.OfType<Button>().Single(b => b.Text == "Abort").PerformClick();
                 };
@@ -171,7 +177,7 @@ namespace ABCdictNew.Tests
 
                 Assert.Empty(App.Answering(DialogResult.OK, () => app.Click("btSpellWithAbort_Click")));
                 Assert.True(rich.SelectionStart < text.IndexOf("wrold"), "stopped at " + rich.SelectionStart);
-                Assert.False(app.Get<fmProgress>("m_fmProgress_G").Visible);
+                Assert.DoesNotContain(Application.OpenForms.OfType<fmProgress>(), f => f.Visible);
             }
         }
 
