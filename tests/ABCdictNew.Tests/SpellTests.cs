@@ -27,14 +27,20 @@ namespace ABCdictNew.Tests
                     File.Copy(f, Path.Combine(spell, Path.GetFileName(f)));
             }
             App app = new App();
-            ToolStripDropDownButton button = app.Get<ToolStripDropDownButton>("toolStripDropDownButtonCheckSpell");
-            ToolStripItem item = button.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "English.dic");
-            Assert.Empty(App.Answering(DialogResult.OK, () =>
-                app.Call("toolStripDropDownButtonCheckSpell_DropDownItemClicked", button, new ToolStripItemClickedEventArgs(item))));
+            Pick(app, "English.dic");
             rich = app.Get<RichTextBox>("richDolni");
             rich.Text = text;
             rich.Select(0, 0);
             return app;
+        }
+
+        /// <summary> picks the spell list in the toolbar's drop-down; no message box opens </summary>
+        static void Pick(App app, string name)
+        {
+            ToolStripDropDownButton button = app.Get<ToolStripDropDownButton>("toolStripDropDownButtonCheckSpell");
+            ToolStripItem item = button.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == name);
+            Assert.Empty(App.Answering(DialogResult.OK, () =>
+                app.Call("toolStripDropDownButtonCheckSpell_DropDownItemClicked", button, new ToolStripItemClickedEventArgs(item))));
         }
 
         static List<string> F3(App app, RichTextBox rich)
@@ -68,15 +74,12 @@ namespace ABCdictNew.Tests
             {
                 using (App app = new App())
                 {
-                    ToolStripDropDownButton button = app.Get<ToolStripDropDownButton>("toolStripDropDownButtonCheckSpell");
-                    Action<string> pick = name => Assert.Empty(App.Answering(DialogResult.OK, () => app.Call("toolStripDropDownButtonCheckSpell_DropDownItemClicked",
-                        button, new ToolStripItemClickedEventArgs(button.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == name)))));
                     Func<string[]> rows = () => new[] { 2, 4, 6, 8, 10, 12 }.Select(n => app.Get<RichTextBox>("richTextBox" + n).Text).ToArray();
 
-                    pick("Eight.dic");
+                    Pick(app, "Eight.dic");
                     app.Get<RichTextBox>("txbEntryCZ").Text = "fig";
                     Assert.Equal(new[] { "cat", "dog", "egg", "fig", "go", "hat" }, rows());
-                    pick("Three.dic");
+                    Pick(app, "Three.dic");
                     Assert.Equal(new[] { "ad", "cat", "dog", "", "", "" }, rows());
                 }
             }

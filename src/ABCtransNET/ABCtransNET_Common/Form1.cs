@@ -372,7 +372,8 @@ namespace ABCdictNew
             _clp.getsetListSortStrangeWords.Insert(nCount - 1, hmNoveSlovo);
             #endregion
             #region vkladani do naseho pole
-            fillTextBoxs(nCount - 1);
+            if (!_clp.gs_bNaplnTxboxyCesky)
+                fillTextBoxs(nCount - 1);
             nCmpStrCount = 1;
             nCount = 0;
             string sCzechWord = hmNoveSlovo.Value;
@@ -510,9 +511,9 @@ namespace ABCdictNew
             }
             else
             {
-                int nFrom = nStart + 1;
-                int nTo = Math.Min(nFrom + 5, _clp.getsetListSortYourWords.Count);
                 int count = _clp.getsetListSortYourWords.Count;
+                int nFrom = nStart + 1;
+                int nTo = Math.Min(nFrom + 5, count);
                 toolStripStatusLabel1.Text = nFrom.ToString() + " - " + nTo.ToString() + " of " + count.ToString() + " items";
             }
         }
