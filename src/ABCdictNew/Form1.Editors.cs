@@ -28,14 +28,14 @@ namespace ABCdictNew
             {
                 vScrollBar1.Maximum = listFileWords.Count;
                 vScrollBar1.Minimum = 0;
-                vScrollBar1.SmallChange = (int)1;
-                vScrollBar1.LargeChange = (int)6;
-                int temp = (int)vScrollBar1.Value;
+                vScrollBar1.SmallChange = 1;
+                vScrollBar1.LargeChange = 6;
+                int temp = vScrollBar1.Value;
                 if (e.Type == ScrollEventType.Last)
                 {
                     counter_G = listFileWords.Count;
                     fillTextBoxs(listFileWords.Count - 6);
-                    vScrollBar1.Value = Math.Max((int)listFileWords.Count - 6, 0);
+                    vScrollBar1.Value = Math.Max(listFileWords.Count - 6, 0);
                 }
                 else if (e.Type == ScrollEventType.First)
                     fillTextBoxs(0);
@@ -84,9 +84,9 @@ namespace ABCdictNew
             {
                 vScrollBar1.Maximum = _clp.getsetListSortYourWords.Count;
                 vScrollBar1.Minimum = 0;
-                vScrollBar1.SmallChange = (int)1;
-                vScrollBar1.LargeChange = (int)6;
-                int temp = (int)vScrollBar1.Value;
+                vScrollBar1.SmallChange = 1;
+                vScrollBar1.LargeChange = 6;
+                int temp = vScrollBar1.Value;
                 if (e.Type == ScrollEventType.Last)
                 {
                     counter_G = _clp.getsetListSortYourWords.Count;
@@ -224,7 +224,7 @@ namespace ABCdictNew
             if (dirsPodadr.Parent != null)
                 LoadFilesInDirectory(dirsPodadr.Parent.FullName + "\\Spell", ref listP);
             foreach (string it in listP)
-                if (!it.ToString().Equals("CtiMne.txt") && !it.ToString().Equals("ReadMe.txt"))
+                if (!it.Equals("CtiMne.txt") && !it.Equals("ReadMe.txt"))
                     toolStripDropDownButtonCheckSpell.DropDown.Items.Add(it);
 
             toolStripDropDownButtonCheckSpell.DropDown.Items.Add("Get spell-check dictionaries from PSPad home site");
@@ -996,7 +996,7 @@ namespace ABCdictNew
             if (bAutoSave)
             {
                 nStartAutosave = nStartAutosave + DateTimeClass.dateFC(1);
-                int nNowtime = (nStartAutosave - nLastAutoSave) / ((int)1000);
+                int nNowtime = (nStartAutosave - nLastAutoSave) / 1000;
                 if (nNowtime > 120)
                 {
                     saveTranslationToolStripMenuItem_Click(sender, e);

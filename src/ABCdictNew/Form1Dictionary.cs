@@ -229,7 +229,7 @@ namespace ABCdictNew
                         #region vloz polozky
                         foreach (string sS in soubory)
                         {
-                            if (!sS.ToString().Equals("CtiMne.txt") && !sS.ToString().Equals("ReadMe.txt"))
+                            if (!sS.Equals("CtiMne.txt") && !sS.Equals("ReadMe.txt"))
                                 toolStripDropDownButtonCheckSpell.DropDown.Items.Add(sS);
                         }
 
