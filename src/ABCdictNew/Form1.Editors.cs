@@ -194,9 +194,7 @@ namespace ABCdictNew
         {
             try
             {
-                string currentDirectory = currentDirectoryValue;
-                DirectoryInfo dirs = new DirectoryInfo(currentDirectory);
-                DirectoryInfo[] directories = dirs.GetDirectories();
+                DirectoryInfo dirs = new DirectoryInfo(currentDirectoryValue);
                 FileInfo[] files = dirs.GetFiles();
                 foreach (FileInfo file in files)
                 {
@@ -257,7 +255,6 @@ namespace ABCdictNew
                         int selectionpoint = richUp.SelectionStart;
                         int selectionLength = richUp.SelectionLength;
                         string selectedtxt = richUp.SelectedText;
-                        richUp.SelectedText.Remove(0, selectionLength);
                         if (richUp.SelectionFont == null)
                             richUp.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, 12, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                         else
@@ -275,15 +272,10 @@ namespace ABCdictNew
                         if (richDolni.SelectionFont == null)
                             richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, 12, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                         float ff = richDolni.SelectionFont.Size;
-                        bool b1 = false;
                         richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, ff, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                     }
                     else
                     {
-                        int selectionpoint = richDolni.SelectionStart;
-                        int selectionLength = richDolni.SelectionLength;
-                        string selectedtxt = richDolni.SelectedText;
-
                         if (richDolni.SelectionFont == null)
                             richDolni.SelectionFont = new System.Drawing.Font(e.ClickedItem.Text, 12, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                         else
@@ -380,10 +372,9 @@ namespace ABCdictNew
             int k = stTextRich_G.Length;
             richUp.SelectionStart = k;
             listTranslation_G = divideString(stTextRich_G, ' ');
-            Font f = new Font(Font.FontFamily, 20, FontStyle.Bold);
             richDolni.SelectionFont = new Font(richDolni.SelectionFont ?? richDolni.Font, FontStyle.Bold);
             richDolni.SelectedText = "\nTranslation:\n";
-            string aaaa = FindFc();
+            FindFc();
             richDolni.Focus();
         }
 
@@ -391,7 +382,6 @@ namespace ABCdictNew
         private string Translation(string stTr)
         {
             string sstr = "";
-            int n = stTr.Length, nez = 0;
             int index = stTr.IndexOf(' ');
             if (index == -1)
             {
@@ -407,8 +397,6 @@ namespace ABCdictNew
         // in this variant, structure of the letter is separated to 3 arrays
         private void ZiskejFormatSlovaFC(ref RichTextBox richFC)
         {
-            string stWordWithInterpunction = "";
-
             int nzactext = richUp.Text.Length;               //start of file                 
             int nselstart = richUp.SelectionStart;           //start of selection
             int nsellenth = richUp.SelectionLength;          //length of selection            
@@ -444,7 +432,6 @@ namespace ABCdictNew
             }
             bPredJeInterpunkce_G = false; //global uses when adding from left edit to right PretranslBox -> need for appends spaces or whatever
 
-            int nWordBegin = nakkonce;
             if (nakkonce != nnakkonce) bPredJeInterpunkce_G = true;
             // 2. find end of actual wordm isnt there interpunction char after it
             try
@@ -461,9 +448,7 @@ namespace ABCdictNew
             {
                 MessageBox.Show("2) MyEx \n" + ex1.ToString());
             }
-            int nWordEnd = nakkonce;
-            string stSlovo = stT.Substring(nSelectStart, nakkonce - nSelectStart);
-            string stWord = stSlovo;
+            string stWord = stT.Substring(nSelectStart, nakkonce - nSelectStart);
 
             string stPred = "";
             int nlenstWord = stWord.Length;
@@ -1025,7 +1010,6 @@ namespace ABCdictNew
 
         private void btnOnlyDictionary_Click(object sender, EventArgs e)
         {
-            bool boo = this.AutoSize;            
             ptLastLocacionSpliDictionary = splitContDictionary.Location;
             if (!bOnlyDicitonary_G)
             {
@@ -1273,9 +1257,7 @@ namespace ABCdictNew
             if (!bMouseSonar_G)
                 return;
 
-            Point ppp = new Point(e.X, e.Y);
-            int indexPosition = richUp.GetCharIndexFromPosition(ppp);
-            int currentLine = richUp.GetLineFromCharIndex(indexPosition);
+            int indexPosition = richUp.GetCharIndexFromPosition(e.Location);
 
 
             int nIndexS = 0, nIndexS2 = 0;

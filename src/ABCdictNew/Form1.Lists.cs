@@ -52,11 +52,7 @@ namespace ABCdictNew
             classProgress cc = new ABCdictNew.classProgress();
             cc.setProgressPlneniListu(10);
 
-            bool found = false;
-
             string ss = System.AppDomain.CurrentDomain.BaseDirectory;
-
-            string f = System.Environment.CurrentDirectory;
 
             //nejdriv vsechny viditelne texty znepristupnime
             unvisibleAllKeysFC();
@@ -304,8 +300,6 @@ namespace ABCdictNew
         {
             _clp.getsetListSortStrangeWords.Sort(CompareKVPByKey);
 
-            int nFirstInd = 0;      //pocitadlko co dostava index prvniho slova
-            int nLastInd = 0;       //pocitadlko co dostava index posledniho slova 
             KeyValuePair<string, string> cWord = new KeyValuePair<string, string>();
 
             for (int i = 0; i < _clp.getsetListSortStrangeWords.Count; i++)
@@ -463,8 +457,7 @@ namespace ABCdictNew
         // vraci string, nevyuzivam to
         private string FindFc()
         {
-            int j = 0, i = 0;
-            int lastI = 0;
+            int i = 0;
             string t = "";
 
             int e = 8;
@@ -550,10 +543,8 @@ namespace ABCdictNew
         // naplni list dvojicemi slov, ktere obsahuji zadany text
         private void findFullTxt(List<KeyValuePair<string, string>> listFc)
         {
-            int j = 0, i = 0;
-            int lastI = 0;
+            int i = 0;
 
-            int e = 1;
             _clp.getsetListFull.Clear();
             if (bCiziFullTextClick_G)
             {
@@ -564,7 +555,6 @@ namespace ABCdictNew
                 while (listFc.Count > i)
                 {
                     string retezec2 = listFc[i].Key.ToLower();
-                    retezec.ToLower();
 
                     if (retezec2.Contains(retezec))
                     {
@@ -581,7 +571,6 @@ namespace ABCdictNew
                 while (listFc.Count > i)
                 {
                     string retezec2 = listFc[i].Value.ToLower();
-                    retezec.ToLower();
 
                     if (retezec2.Contains(retezec))
                     {

@@ -186,9 +186,7 @@ namespace ABCdictNew
                 listsArr = new System.Collections.ArrayList();
 
                 int nX = splitContainer1.SplitterDistance;
-                Size sz = new Size(5, 0);
-
-                sz = richUp.Size;
+                Size sz = richUp.Size;
 
                 if (panelTexboxuViceSlov == null)
                 {
@@ -264,8 +262,6 @@ namespace ABCdictNew
                         listboxyArr.Add(createListsFC(match.ToString(), nXCord, 0, indexls));
 
                         textboxyVystupArr.Add(createTxBoxsFC(nXCord, "\n", 27, 0));
-
-                        nXCord = nXCord;
                     }
                     else if (match.ToString().Equals(" "))
                     {
@@ -274,8 +270,6 @@ namespace ABCdictNew
                         listboxyArr.Add(createListsFC(match.ToString(), nXCord, 0, indexls));
 
                         textboxyVystupArr.Add(createTxBoxsFC(nXCord, " ", 27, 0));
-
-                        nXCord = nXCord;
                     }
                     else
                     {
@@ -292,8 +286,6 @@ namespace ABCdictNew
                             listboxyArr.Add(createListsFC(match.ToString(), nXCord, 0, indexls));
 
                             textboxyVystupArr.Add(createTxBoxsFC(nXCord, "", 27, 0));
-
-                            nXCord = nXCord; 
                         }
                         else if ((_neznakyReg.IsMatch(x)) && (!rxx.IsMatch(x)))
                         {
@@ -338,11 +330,9 @@ namespace ABCdictNew
                 {
                     foreach (string item2 in (List<string>)listsArr[nXCord])
                     {
-                        string s2 = item2;
-                        
-                        item.Items.Add(s2);
+                        item.Items.Add(item2);
 
-                        if (s2.Equals("***null***"))
+                        if (item2.Equals("***null***"))
                         item.BackColor = Color.LightGreen;
                     }
                     nXCord++;
@@ -358,9 +348,8 @@ namespace ABCdictNew
                     {
                         foreach (string item2 in (List<string>)listsArr[nXCord])
                         {
-                            string s2 = item2;
-                            if (!s2.Equals("***null***"))
-                                item.Text = s2;
+                            if (!item2.Equals("***null***"))
+                                item.Text = item2;
                             else
                             {
                                 int indexd = 0;
@@ -452,7 +441,6 @@ namespace ABCdictNew
             {
                 if (item.Focused)
                 {
-                    textBoxSet = new TextBox();
                     textBoxSet = (TextBox)textboxyVystupArr[nXC];
                     sFind = textBoxSet.Text = item.Text;
                     bX = true;
@@ -479,7 +467,6 @@ namespace ABCdictNew
                 {
                     if (item.Focused)
                     {
-                        textBoxSet = new TextBox();
                         textBoxSet = (TextBox)textboxyVystupArr[nXC];
                         if (item.SelectedItem != null)
                         {
@@ -496,9 +483,7 @@ namespace ABCdictNew
                     nXC++;
                 }
 
-                listbxGet = new System.Windows.Forms.ListBox();
                 listbxGet = (System.Windows.Forms.ListBox)listboxyArr[0];
-                string neco = listbxGet.Name;
             }
             catch (Exception)
             {
@@ -531,9 +516,7 @@ namespace ABCdictNew
                 }
             }
 
-            int nbb = 0, index = 0, nMaxRows = 0;
-            string stAkt = "";
-            string nn = "";
+            int index = 0, nMaxRows = 0;
             int nResult = 1;
             bool bJednoSlovoNalezeno = false;
 
@@ -543,7 +526,6 @@ namespace ABCdictNew
                 cFirstLetter = char.ToLower(stSearched[0]);
             }
 
-            int indexStartu = 1;
             TraceWriter.TraceMoje(0, " Start find: {0}", new object[] { stSearched });
              
             while (index < (listFc.Count - 1))
@@ -567,8 +549,6 @@ namespace ABCdictNew
 
             while ((nResult != -1) && (listFc.Count > index))
             {
-                stAkt = listFc[index].Key;
-                nn = listFc[index].Value;
                 if (bForeignTranslationToYour_G) nResult = String.Compare(stSearched, listFc[index].Key, StringComparison.CurrentCultureIgnoreCase);
                 else
                 nResult = String.Compare(stSearched, listFc[index].Value, StringComparison.CurrentCultureIgnoreCase);  

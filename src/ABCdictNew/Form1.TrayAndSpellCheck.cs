@@ -26,8 +26,7 @@ namespace ABCdictNew
         {
             try
             {
-                Icon x = new Icon("transdict.ico");
-                appIcon.Icon = x;
+                appIcon.Icon = new Icon("transdict.ico");
                 appIcon.Text = "ABC Transdict .NET";
 
                 appIcon.DoubleClick += new EventHandler(this.restoreToolStripMenuItem_Click);
@@ -372,8 +371,6 @@ namespace ABCdictNew
                 if (sSlovo == null)
                     return null;
                 string sXtemp = sSlovo; //nahrazeny text
-
-                int sXLength = sSlovo.Length;
                 while ((sXtemp.Length > 0) &&
                      (!char.IsLetter(sXtemp[0])) && (!char.IsDigit(sXtemp[0])))
                     {
@@ -480,7 +477,6 @@ namespace ABCdictNew
 
         public string ziskejSlovoZDolnihoRiche()
         {
-            string sX = "";
             string stImRigt = richDolni.Text;
 
             nStartG = (richDolni.SelectionStart + richDolni.SelectionLength);

@@ -358,12 +358,10 @@ namespace ABCdictNew
             #endregion
             #region vkladani do ciziho pole
             int nCount = 0;
-            string stKey;
-            int nRozdilPism = hmNoveSlovo.Key.CompareTo(strNewItem.LastName);
             int nCmpStrCount = 1;
             while (nCmpStrCount != -1 && _clp.getsetListSortStrangeWords.Count > nCount)//najdu position v poli,kde se vlozi pismeno
             {
-                nCmpStrCount = string.Compare(stKey = hmNoveSlovo.Key, _clp.getsetListSortStrangeWords[nCount++].Key, true);
+                nCmpStrCount = string.Compare(hmNoveSlovo.Key, _clp.getsetListSortStrangeWords[nCount++].Key, true);
             }
             if (nCmpStrCount != -1)
                 nCount++;

@@ -76,8 +76,6 @@ namespace ABCdictNew
                 {
                     if (tbF.Focused)
                     {
-                        textBoxSet = new System.Windows.Forms.TextBox();
-                        
                         textBoxSet = (System.Windows.Forms.TextBox)textboxyVystupArr[i];
                         textBoxSet.Text =_clp.gs_sSlovoZeSlovniku;
                     

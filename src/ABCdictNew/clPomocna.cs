@@ -308,19 +308,16 @@ namespace ABCdictNew
         {
             classProgress clPr = new classProgress();
             clPr.setProgressPlneniListu(10);
-            bool nPreviewDic = false;
             getsetListSortYourWords.Clear();
             getsetListSortStrangeWords.Clear();
             
             string currentDir = AppDomain.CurrentDomain.BaseDirectory;
-            string wDir = Environment.CurrentDirectory;
             if (0 == currentDir.Length)
             {
                 MessageBox.Show("Is file in DATABAZE directory?");
             }
-            List<String> listS = new List<string>();
             List<String> listSortOut = new List<string>();
-            listS = CteniPomociStreamReaderuOdKrizku(root);
+            List<String> listS = CteniPomociStreamReaderuOdKrizku(root);
             listS.Sort();
             string current = ""; // pomocný sting
             string tempS; // pomocný sting
@@ -475,8 +472,7 @@ namespace ABCdictNew
                     {
                         if (file.Name.Contains(item.Name))
                         {
-                            ToolStripMenuItem subItem = new ToolStripMenuItem();
-                            subItem = menuSubItemCreateFC(item.Name, file.Name, imageListFlagsPNG);
+                            ToolStripMenuItem subItem = menuSubItemCreateFC(item.Name, file.Name, imageListFlagsPNG);
                             if (subItem != null)
                                 item.DropDownItems.Add(subItem);
                         }
