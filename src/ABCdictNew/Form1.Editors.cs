@@ -521,10 +521,10 @@ namespace ABCdictNew
 
             if (stR2.Length > 0)
             {
-                foreach (char iddf in stR2)
+                foreach (char cZnak in stR2)
                 {
                     setSelectionFormat(strFormatSlova, false);
-                    richDolni.SelectedText = iddf.ToString();
+                    richDolni.SelectedText = cZnak.ToString();
                 }
             }
 
@@ -624,16 +624,15 @@ namespace ABCdictNew
         private void fcDolniEditVloz(string stBox)
         {
             string stZaVlozenim;
-            int nakazatnk3;
+            int nStartVlozeni;
             if (stBox.Length > 0)
             {
                 stZaVlozenim = "";
-                int nakazatnk = richDolni.SelectionLength;
-                if (nakazatnk > 0)
+                if (richDolni.SelectionLength > 0)
                 {
                     richDolni.SelectionStart = richDolni.SelectionStart;
                 }
-                nakazatnk3 = richDolni.SelectionStart;
+                nStartVlozeni = richDolni.SelectionStart;
                 stZaVlozenim = stPredInterpun_G + stBox + stZaInterpun_G;
 
                 // clears selected text
@@ -661,19 +660,18 @@ namespace ABCdictNew
                     }
                 }
 
-                richDolni.SelectionStart = nakazatnk3;
+                richDolni.SelectionStart = nStartVlozeni;
                 richDolni.SelectionLength = stZaVlozenim.Length;
                 richDolni.HideSelection = false;
             }
             else // if there is only *non*-conencted dialogbox  slova
             {
                 stZaVlozenim = "";
-                int nakazatnk = richDolni.SelectionLength;
-                if (nakazatnk > 0)
+                if (richDolni.SelectionLength > 0)
                 {
                     richDolni.SelectionStart = richDolni.SelectionStart;
                 }
-                nakazatnk3 = richDolni.SelectionStart;
+                nStartVlozeni = richDolni.SelectionStart;
                 //if predcházející interpunkce
                 //    + slavo + za interpunkce
 
@@ -697,7 +695,7 @@ namespace ABCdictNew
                     richDolni.SelectedText = stBox + " ";
                     stZaVlozenim = stBox + " ";
                 }
-                richDolni.SelectionStart = nakazatnk3;
+                richDolni.SelectionStart = nStartVlozeni;
                 richDolni.SelectionLength = stZaVlozenim.Length;
                 richDolni.HideSelection = false;
             }
@@ -1265,16 +1263,16 @@ namespace ABCdictNew
             int nStartPos = 0;
             int nEndPos = 0;
 
-            string sss = richUp.Text;
+            string sText = richUp.Text;
             string stAct = "";
-            if (sss.Length > 0)
+            if (sText.Length > 0)
             {
-                indexPosition = Math.Min(indexPosition, sss.Length - 1); // Mono gives the text's length past its end
-                nIndexS = sss.LastIndexOf(' ', indexPosition);
-                nIndexS2 = sss.IndexOf(' ', indexPosition);
+                indexPosition = Math.Min(indexPosition, sText.Length - 1); // Mono gives the text's length past its end
+                nIndexS = sText.LastIndexOf(' ', indexPosition);
+                nIndexS2 = sText.IndexOf(' ', indexPosition);
 
-                nIndexN = sss.LastIndexOf('\n', indexPosition);
-                nIndexN2 = sss.IndexOf('\n', indexPosition);
+                nIndexN = sText.LastIndexOf('\n', indexPosition);
+                nIndexN2 = sText.IndexOf('\n', indexPosition);
 
                 if (nIndexS > nIndexN)
                     nStartPos = nIndexS;
@@ -1287,7 +1285,7 @@ namespace ABCdictNew
  
                 if (nIndexS2 == -1 && nIndexN2 == -1)
                 {
-                    nEndPos = sss.Length;
+                    nEndPos = sText.Length;
                 }
                 else if (nIndexS2 == -1 && nIndexN2 != -1)
                 {
@@ -1308,14 +1306,14 @@ namespace ABCdictNew
 
                 if (nEndPos == -1)
                 {
-                    nEndPos = sss.Length;
+                    nEndPos = sText.Length;
                 }
                 if (nStartPos != -1 && nEndPos != -1&& nStartPos!=nEndPos)
                 {
                     if(nIndexS == -1 && nIndexN == -1)
-                        stAct = sss.Substring(nStartPos, nEndPos - nStartPos);
+                        stAct = sText.Substring(nStartPos, nEndPos - nStartPos);
                     else
-                        stAct = sss.Substring(nStartPos + 1, nEndPos - (nStartPos+1));
+                        stAct = sText.Substring(nStartPos + 1, nEndPos - (nStartPos+1));
                 }
             }
             if (bForeignTranslationToYour_G)

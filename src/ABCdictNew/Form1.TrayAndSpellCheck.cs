@@ -152,7 +152,7 @@ namespace ABCdictNew
 
         
 
-        internal static bool FC()
+        internal static bool getAbortStaticFC()
         {
             return bAbort_G;
         }

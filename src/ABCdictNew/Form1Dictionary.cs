@@ -684,11 +684,11 @@ namespace ABCdictNew
                     toolStripProgressBar1.Style = ProgressBarStyle.Marquee;
                     ProgressOnStartFC("Spell-Check", 25);
 
-                    string noTextToCheck = ziskejSlovoZDolnihoRiche();
-                    string nos;
+                    string sWordToCheck = ziskejSlovoZDolnihoRiche();
+                    string sSpellWord;
                     bool bprint;
-                    int nNotext;
-                    if (noTextToCheck == null)
+                    int nCompare;
+                    if (sWordToCheck == null)
                     {
                         ProgressOnEndFC(" ");
                         MessageBox.Show("Spell check finished");
@@ -697,28 +697,28 @@ namespace ABCdictNew
                     else
                     {
                         #region cteni textu z richtextboru DOWN
-                        noTextToCheck = odeberNeznakyZeSlovaFC(noTextToCheck, ref stPredInterpun_G, ref stZaInterpun_G, ref richDolni);
-                        if (noTextToCheck != null)
+                        sWordToCheck = odeberNeznakyZeSlovaFC(sWordToCheck, ref stPredInterpun_G, ref stZaInterpun_G, ref richDolni);
+                        if (sWordToCheck != null)
                         {
-                            nos = "";
+                            sSpellWord = "";
 
                             bprint = true;
                             bool bEnd;
                             bEnd = true;
                             while (bprint)
                             {
-                                nNotext = 10;
-                                if (!(noTextToCheck == null))
+                                nCompare = 10;
+                                if (!(sWordToCheck == null))
                                 {
-                                    if (noTextToCheck.Length > 1 && CheckString(noTextToCheck))
+                                    if (sWordToCheck.Length > 1 && CheckString(sWordToCheck))
                                     {
                                         #region Spell_checkovani
 
                                         foreach (string sF in listFileWords)
                                         {
-                                            nos = sF;
-                                            nNotext = string.Compare(nos, noTextToCheck, true, CultureInfo.InvariantCulture);
-                                            if (nNotext == 0)
+                                            sSpellWord = sF;
+                                            nCompare = string.Compare(sSpellWord, sWordToCheck, true, CultureInfo.InvariantCulture);
+                                            if (nCompare == 0)
                                             {
                                                 bEnd = true;
                                                 bprint = true;
@@ -735,8 +735,8 @@ namespace ABCdictNew
                                 if (!bEnd)
                                     break;
 
-                                noTextToCheck = ziskejSlovoZDolnihoRiche();
-                                if (noTextToCheck == null)
+                                sWordToCheck = ziskejSlovoZDolnihoRiche();
+                                if (sWordToCheck == null)
                                 {
 
                                     ProgressOnEndFC(" ");
@@ -745,14 +745,14 @@ namespace ABCdictNew
                                     break;
                                 }
 
-                                noTextToCheck = odeberNeznakyZeSlovaFC(noTextToCheck, ref stPredInterpun_G, ref stZaInterpun_G, ref richDolni);
-                                if (noTextToCheck == null)
+                                sWordToCheck = odeberNeznakyZeSlovaFC(sWordToCheck, ref stPredInterpun_G, ref stZaInterpun_G, ref richDolni);
+                                if (sWordToCheck == null)
                                 {
                                     break;
                                 }
 
 
-                                nos = "";
+                                sSpellWord = "";
 
                             }
                         }
@@ -763,12 +763,12 @@ namespace ABCdictNew
                     br = false;
                     foreach (string sF in listFileWords)
                     {
-                        nos = sF;
+                        sSpellWord = sF;
 
-                        nNotext = nos.CompareTo(noTextToCheck);
-                        if (nNotext == 1)
+                        nCompare = sSpellWord.CompareTo(sWordToCheck);
+                        if (nCompare == 1)
                         {
-                            txbEntryCZ.Text = nos.ToLower();
+                            txbEntryCZ.Text = sSpellWord.ToLower();
                             br = true;
                             break;
                         }
@@ -776,7 +776,7 @@ namespace ABCdictNew
                     }
                     //вложь первое очередновое слово 
                     if(!br)
-                    txbEntryCZ.Text = noTextToCheck;
+                    txbEntryCZ.Text = sWordToCheck;
                     ProgressOnEndFC(" ");
 
                     Activate();
@@ -1109,12 +1109,12 @@ namespace ABCdictNew
                 if (!_bTranlateRowsG)
                 {
 
-                  String  nSourceText = richUp.Text;
+                  String  sSourceText = richUp.Text;
                     int nRold=0;
-                    String nWord="";
+                    String sWord="";
 
                     nRold = richUp.SelectionStart + richUp.SelectionLength;
-                    int nProAllLength = nSourceText.Length;
+                    int nProAllLength = sSourceText.Length;
                     if (nRold == nProAllLength)
                     {
                         MessageBox.Show("Isn't text for translation in upper editor");
@@ -1124,19 +1124,19 @@ namespace ABCdictNew
                     {
 
                         int podrezUp = -1;
-                        podrezUp = nSourceText.LastIndexOf(' ', nRold);
-                        int podrezDown = nSourceText.IndexOf(' ', podrezUp + 1);
+                        podrezUp = sSourceText.LastIndexOf(' ', nRold);
+                        int podrezDown = sSourceText.IndexOf(' ', podrezUp + 1);
                         if (podrezUp != -1 && podrezDown != -1)
                         {
 
-                            nWord = nSourceText.Substring(podrezUp + 1, podrezDown - podrezUp - 1);
+                            sWord = sSourceText.Substring(podrezUp + 1, podrezDown - podrezUp - 1);
                             nRold = podrezUp + 1;
 
                         }
                         else
                             if (podrezUp == -1 && podrezDown != -1)
                             {
-                                nWord = nSourceText.Substring(0, podrezDown);
+                                sWord = sSourceText.Substring(0, podrezDown);
                                 nRold = 0;
 
 
@@ -1144,19 +1144,19 @@ namespace ABCdictNew
                             else
                                 if (podrezUp == -1 && podrezDown == -1)
                                 {
-                                    nWord = nSourceText;
+                                    sWord = sSourceText;
                                     nRold = 0;
                                 }
                                 else
                                     if (podrezUp != -1 && podrezDown == -1)
                                     {
-                                        nWord = nSourceText.Substring(podrezUp, nSourceText.Length - podrezUp);
+                                        sWord = sSourceText.Substring(podrezUp, sSourceText.Length - podrezUp);
                                         nRold = podrezUp; ;
                                     }
                     }
 
                     richUp.SelectionStart = nRold;
-                    richUp.SelectionLength = nWord.Length;
+                    richUp.SelectionLength = sWord.Length;
                 
 
                     if (richUp.SelectedText.Length > 0)

@@ -407,19 +407,19 @@ namespace ABCdictNew
                 sr = new FileStream(sPathFile, FileMode.Open);
                 TextReader txr = new StreamReader(sr, System.Text.Encoding.UTF8);
                 String sPom;
-                int hh = 0;
+                int nLine = 0;
                 while ((sPom = txr.ReadLine()) != null)
                 {
                     if (sPom.Length > 0)
                     {
-                        if (hh < 100 && sPom[0].Equals('#'))
+                        if (nLine < 100 && sPom[0].Equals('#'))
                         {
                             continue;
                             
                         }
 				        listPom.Add(sPom);
 				    }
-                    hh++;
+                    nLine++;
                 }
             }
             catch (Exception err)
@@ -433,7 +433,7 @@ namespace ABCdictNew
             }
             return listPom;
         }
-        #region slovnikFullMenuSkladegabv
+        #region slovnikFullMenu
         public static void menuIemsFromDirFC(string sPath, ToolStripMenuItem toolStripMenuItem, System.Windows.Forms.ImageList imageListFlagsPNG)
         {
             DirectoryInfo d = new DirectoryInfo(sPath);
@@ -445,12 +445,12 @@ namespace ABCdictNew
             foreach (FileInfo file in Files)
             {
                 String nameS = file.Name;
-                string[] slefFile = nameS.Split('-');
-                if (slefFile != null)
+                string[] nameParts = nameS.Split('-');
+                if (nameParts != null)
                 {
-                    if (slefFile.Length < 2) continue;
-                    if (!listStrng.Contains(slefFile[0])) listStrng.Add(slefFile[0]);
-                    string[] endFile = slefFile[1].Split('.');
+                    if (nameParts.Length < 2) continue;
+                    if (!listStrng.Contains(nameParts[0])) listStrng.Add(nameParts[0]);
+                    string[] endFile = nameParts[1].Split('.');
                     if (endFile != null)
                     {
                         if (endFile.Length > 0)
@@ -790,10 +790,10 @@ namespace ABCdictNew
             catch (Exception e1)
             {
                 String sE = e1.ToString();
-                int number = sE.IndexOf('\n');
-                int ddd = sE.IndexOf(':');
-                if (number != -1 && ddd != -1 && ddd + 1 < sE.Length && number > ddd)
-                    MessageBox.Show("menuSubItemCreateFC \n" + sE.Substring(ddd + 1, number - ddd - 1), sE.Substring(0, ddd));
+                int nPos = sE.IndexOf('\n');
+                int nPosColon = sE.IndexOf(':');
+                if (nPos != -1 && nPosColon != -1 && nPosColon + 1 < sE.Length && nPos > nPosColon)
+                    MessageBox.Show("menuSubItemCreateFC \n" + sE.Substring(nPosColon + 1, nPos - nPosColon - 1), sE.Substring(0, nPosColon));
                 else
                 {
                     MessageBox.Show("menuSubItemCreateFC \n" + e1.ToString());
@@ -831,10 +831,10 @@ namespace ABCdictNew
 
         public void MyThreadProc()
         {
-            IncCounter();
+            ShowFormTranslation();
         }
 
-        private void IncCounter()
+        private void ShowFormTranslation()
         {
             FormTranslation frm =
                 new FormTranslation();
@@ -871,7 +871,7 @@ namespace ABCdictNew
         {
         }
 
-        public bool GetAbordAbodrd()
+        public bool GetAbort()
         {
             return bAbortAbort;
         }
