@@ -28,7 +28,7 @@ namespace ABCdictNew
         private string sSlovo_G;
         private List<string> sublist_G = new List<string>();
 
-        #region Handling for vvv - Activated, al. - press F5
+        #region Handling for Transdict - Activated, al. - press F5
         private void thisActivated(Object sender, EventArgs e)
         {
             int i;
@@ -208,7 +208,7 @@ namespace ABCdictNew
             }
             else
                 if (sNameSpellDict_G.Equals("Open Spell folder"))
-                {//note- spel check dictionaties are in the folder \\Spell at the location where ABC vvv translator is
+                {//note- spel check dictionaties are in the folder \\Spell at the location where ABC Transdict translator is
                     otevriOdkazFC(System.AppDomain.CurrentDomain.BaseDirectory + "Spell\\");
 
                     bSpellCheck_G = false;
@@ -774,7 +774,7 @@ namespace ABCdictNew
                         }
 
                     }
-                    //вложь первое очередновое слово 
+                    //first word of the list after the checked word
                     if(!br)
                     txbEntryCZ.Text = sWordToCheck;
                     ProgressOnEndFC(" ");
@@ -1203,7 +1203,7 @@ namespace ABCdictNew
         }
         #endregion
 
-        #region Занесение словаря
+        #region czechotherToolStripMenuItem_Click
         private void czechotherToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
